@@ -1,0 +1,42 @@
+using System;
+
+namespace SelvoNor
+{
+    public static class CalcLatePay
+    {
+        public static string CalcDaysLate(string PdDate, string CurFY)
+        {
+            bool DtISGood;
+            DateTime PaidDt, CurFyEndDt;
+            TimeSpan diffdt;
+            string DLate = null;
+
+            // Fiscal year starts July 1 of the year before CurFY; e.g. CurFY "2024" gives
+            // 07-01-2023. CurFY must parse as an integer.
+            CurFyEndDt = Convert.ToDateTime("07-01-" + (int.Parse(CurFY) - 1));
+
+            DtISGood = ((PdDate != "") && (PdDate != "N/A") && (PdDate != "UNPAID") && (PdDate != "NEW MBR") && (PdDate != "XFERIN"));
+            if (DtISGood)
+            {
+                DtISGood = (PdDate != "0");
+                if (DtISGood)
+                {
+                    // PdDate is taken as month-day, with CurFY added as its year. Parsing follows
+                    // the current culture.
+                    PdDate = PdDate + "-" + CurFY;
+                    PaidDt = Convert.ToDateTime(PdDate);
+                    diffdt = PaidDt.Date - CurFyEndDt.Date;
+                    PdDate = PaidDt.ToShortDateString();
+                    DLate = diffdt.Days.ToString();
+                }
+            }
+            else
+            {
+                DtISGood = (PdDate == "");
+                if (DtISGood) PdDate = "UNPAID";
+            } //end of if
+            // Returns null for blank, "0" and status markers.
+            return DLate;
+        }
+    }
+}
