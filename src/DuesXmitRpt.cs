@@ -1,0 +1,9 @@
+using System;
+using System.Windows.Forms;
+namespace SelvoNor
+{
+    public class DuesXmitRpt : Form
+    {
+        public DuesXmitRpt(DateTime s, DateTime e, TimeSpan d) { }
+    }
+}
