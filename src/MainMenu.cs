@@ -34,7 +34,7 @@ namespace SelvoNor
 
         /// <summary>
         /// Reads the post file into cono, in the order Reset_Dues.DoReset and PostMaint write it.
-        /// Entries are trimmed, since an empty one is written as a single space.
+        /// Entries are trimmed, since Reset_Dues writes an empty one as a single space.
         /// </summary>
         public static void LoadPostInfo()
         {
@@ -44,38 +44,7 @@ namespace SelvoNor
                 for (int y = 0; y < postinfo.Length && r.BaseStream.Position < r.BaseStream.Length; y++)
                     postinfo[y] = r.ReadString().Trim();
             }
-            cono.coname = postinfo[0];
-            cono.coaddr1 = postinfo[1];
-            cono.coaddr2 = postinfo[2];
-            cono.cocity = postinfo[3];
-            cono.costate = postinfo[4];
-            cono.cozip = postinfo[5];
-            cono.cotelno1 = postinfo[6];
-            cono.cotelno2 = postinfo[7];
-            cono.cofaxno = postinfo[8];
-            cono.coemail = postinfo[9];
-            cono.coSMTP = postinfo[10];
-            cono.curFY = postinfo[11];
-            decimal.TryParse(postinfo[12], out cono.curdues);
-            decimal.TryParse(postinfo[13], out cono.percaptax);
-            int.TryParse(postinfo[14], out cono.deptgoal);
-            int.TryParse(postinfo[15], out cono.postgoal);
-            cono.fedtaxidnum = postinfo[16];
-            cono.sttaxidnum = postinfo[17];
-            cono.distname = postinfo[18];
-            cono.deptname = postinfo[19];
-            cono.postnum = postinfo[20];
-            cono.cocards2date = postinfo[21];
-            cono.colastxmitalnum = postinfo[22];
-            cono.deptadj = postinfo[23];
-            cono.deptal = postinfo[24];
-            cono.deptstrt = postinfo[25];
-            cono.deptcity = postinfo[26];
-            cono.deptstate = postinfo[27];
-            cono.deptzip = postinfo[28];
-            cono.rptmaker = postinfo[29];
-            cono.serialnum = postinfo[30];
-            cono.emaillimit = postinfo[31];
+            PostMaint.SetPostInfo(postinfo);
         }
 
         /// <summary>

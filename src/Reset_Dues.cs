@@ -210,7 +210,7 @@ namespace SelvoNor
                     BinaryWriter w = new BinaryWriter(fs);
                     // Each string goes out length-prefixed, one after another, so reading the file
                     // back depends on this exact index order.
-                    for (int y = 0; y < 29; y++)
+                    for (int y = 0; y < postinfo.Length; y++)
                     {
                         // BinaryWriter.Write(string) throws on null, so an empty setting is
                         // written as a single space.

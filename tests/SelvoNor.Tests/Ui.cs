@@ -8,27 +8,48 @@ namespace SelvoNor.Tests
 {
     /// <summary>
     /// Answers the modal dialogs that open while a job runs: a Windows Forms timer, ticking inside
-    /// the dialog's own message loop, hands each open form to the next step until one takes it.
-    /// The text of every form a step took is kept in Seen.
+    /// the dialog's own message loop, hands each open form to the next step; a step that takes the
+    /// form returns what to do with it, which runs after the step is dequeued (it may open the next
+    /// dialog). The text of every form a step took is kept in Seen.
     /// </summary>
     public static class Ui
     {
         public static readonly List<string> Seen = new List<string>();
 
-        public static void Run(Action job, params Func<Form, bool>[] steps)
+        public static void Run(Action job, params Func<Form, Action>[] steps)
         {
-            Queue<Func<Form, bool>> left = new Queue<Func<Form, bool>>(steps);
+            Queue<Func<Form, Action>> left = new Queue<Func<Form, Action>>(steps);
             Seen.Clear();
             Timer timer = new Timer { Interval = 50 };
+            DateTime progress = DateTime.Now;
+            bool stalled = false;
             timer.Tick += (s, e) =>
             {
+                // A dialog that no step takes within 15 seconds is closed, so the test fails
+                // instead of waiting for ever.
+                if (DateTime.Now - progress > TimeSpan.FromSeconds(15))
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList())
+                    {
+                        System.Reflection.FieldInfo msg = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                        Seen.Add("STALLED ON " + (msg != null ? msg.GetValue(f) + " " : "") + f.Text);
+                        stalled = true;
+                        f.Close();
+                    }
+                    progress = DateTime.Now;
+                }
                 if (left.Count == 0)
                     return;
                 foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
                 {
-                    if (f.Visible && left.Peek()(f))
+                    Action act = f.Visible ? left.Peek()(f) : null;
+                    if (act != null)
                     {
+                        progress = DateTime.Now;
                         left.Dequeue();
+                        // Posted, not run here: Mono's timer does not tick again while its own
+                        // Tick handler runs, and the action may open the next dialog.
+                        f.BeginInvoke(act);
                         break;
                     }
                 }
@@ -43,37 +64,34 @@ namespace SelvoNor.Tests
                 timer.Stop();
                 timer.Dispose();
             }
+            Assert.False(stalled, string.Join(" | ", Seen));
             Assert.True(left.Count == 0, left.Count + " dialog steps not reached; seen: " + string.Join(" | ", Seen));
         }
 
         /// <summary>Clicks the button with this text (ignoring '&') on a modal dialog.</summary>
-        public static Func<Form, bool> Click(string text)
+        public static Func<Form, Action> Click(string text)
         {
             return f =>
             {
-                if (!f.Modal)
-                    return false;
                 Button b = Controls(f).OfType<Button>().FirstOrDefault(c => c.Text.Replace("&", "").Trim() == text);
-                if (b == null)
-                    return false;
+                if (!f.Modal || b == null)
+                    return null;
                 // Mono's MessageBox draws its text, kept in the field msgbox_text.
                 System.Reflection.FieldInfo msg = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 Seen.Add((msg != null ? msg.GetValue(f) + " " : "") + f.Text);
-                b.PerformClick();
-                return true;
+                return b.PerformClick;
             };
         }
 
         /// <summary>Acts on the first open dialog of type T.</summary>
-        public static Func<Form, bool> On<T>(Action<T> act) where T : Form
+        public static Func<Form, Action> On<T>(Action<T> act) where T : Form
         {
             return f =>
             {
                 if (!(f is T))
-                    return false;
+                    return null;
                 Seen.Add(f.Text);
-                act((T)f);
-                return true;
+                return () => act((T)f);
             };
         }
 
@@ -90,6 +108,12 @@ namespace SelvoNor.Tests
         public static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Raises a control's event through its protected On... method, as a user's act would.</summary>
+        public static void Raise(Control c, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { e });
         }
 
         public static void ClickButton(Control form, string name)
