@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 ./db.sh
 ./printer.sh
-mkdir -p run/mail
+mkdir -p run
 if ! (echo >/dev/tcp/127.0.0.1/25) 2>/dev/null; then
   nohup /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:25 -c aiosmtpd.handlers.Mailbox "$PWD/run/mail" >run/mail.log 2>&1 &
 fi

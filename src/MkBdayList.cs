@@ -235,7 +235,7 @@ namespace SelvoNor
             // The loop below only looks at rows after the first selected one, so rows above it are
             // never collected.
             int x = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
-            int rc = memberGridView.Rows.GetRowCount(DataGridViewElementStates.None);
+            int rc = memberGridView.Rows.Count;
 
             selectedRowCount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
             emailaddrlist = new string[selectedRowCount];

@@ -243,7 +243,7 @@ namespace SelvoNor
             // gaps.
             send2addrs = new string[10, memberGridView.RowCount+1];
             firstrow = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
-            maxrows = memberGridView.Rows.GetRowCount(DataGridViewElementStates.None);
+            maxrows = memberGridView.Rows.Count;
             selectedRowCount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
             if (selectedRowCount > 0) 
             {

@@ -389,7 +389,7 @@ namespace SelvoNor {
       mbrgridview.MultiSelect = true;
       mbrgridview.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
       int i = mbrgridview.Rows.GetFirstRow(DataGridViewElementStates.Selected);
-      int r = mbrgridview.Rows.GetRowCount(DataGridViewElementStates.None);
+      int r = mbrgridview.Rows.Count;
       selectedRowCount = mbrgridview.Rows.GetRowCount(DataGridViewElementStates.Selected);
       // The array holds at least 50 slots and never fewer than the number of selected rows.
       idnumarray = new string[Math.Max(selectedRowCount, 50)];

@@ -149,8 +149,7 @@ namespace SelvoNor
             int firstRow = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
 
             //Determine how many total rows there are
-            int numberOfRows = memberGridView.Rows.GetRowCount
-                (DataGridViewElementStates.None);
+            int numberOfRows = memberGridView.Rows.Count;
 
             //Determine the number of rows which are currently highlighted
             selectedRowCount = memberGridView.Rows.GetRowCount

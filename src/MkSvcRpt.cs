@@ -195,7 +195,7 @@ namespace SelvoNor
                 int nexttoselect = memberGridView.Rows.GetFirstRow(DataGridViewElementStates.Selected);
                 int i;
                 int listpos = 1;
-                int rCnt = memberGridView.Rows.GetRowCount(DataGridViewElementStates.None);
+                int rCnt = memberGridView.Rows.Count;
                 // The array is sized by the selection count. Each selected row fills one slot in
                 // grid order.
                 selectedRowCount = memberGridView.Rows.GetRowCount(DataGridViewElementStates.Selected);
