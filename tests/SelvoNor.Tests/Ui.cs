@@ -113,7 +113,7 @@ namespace SelvoNor.Tests
         /// <summary>Raises a control's event through its protected On... method, as a user's act would.</summary>
         public static void Raise(Control c, string method, EventArgs e)
         {
-            typeof(Control).GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { e });
+            c.GetType().GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { e });
         }
 
         public static void ClickButton(Control form, string name)

@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using Npgsql;
+
+namespace SelvoNor
+{
+    /// <summary>
+    /// The frame of the reports GetDateRange opens for a range of dates (both days included): a
+    /// title naming the range, the grid a report fills, its totals under the grid, PRINT and CLOSE.
+    /// </summary>
+    public partial class RangeReport : Form
+    {
+        public static NpgsqlConnection conn = MainMenu.conn;
+        protected DateTime startdt;
+        protected DateTime enddt;
+        protected int days;
+        protected string rpttitle;
+        private int MbrCount = 0;
+        public int pageno = 1;
+        public Font printFont;
+
+        // For the designer.
+        protected RangeReport()
+        {
+            InitializeComponent();
+        }
+
+        protected RangeReport(string title, DateTime start, DateTime end, TimeSpan rangedays) : this()
+        {
+            startdt = start.Date;
+            enddt = end.Date;
+            days = (int)rangedays.TotalDays;
+            rpttitle = title;
+            Text = title;
+            label1.Text = string.Format("{0}\nFrom {1} Through {2}, {3} Days.", title, startdt.ToString("MM/dd/yyyy"), enddt.ToString("MM/dd/yyyy"), days);
+        }
+
+        /// <summary>Every row the query returns, each as its column values.</summary>
+        protected static List<object[]> Query(string cmdstr)
+        {
+            List<object[]> rows = new List<object[]>();
+            NpgsqlCommand cmd = new NpgsqlCommand(cmdstr, conn);
+            NpgsqlDataReader rdr = cmd.ExecuteReader();
+            while (rdr.Read())
+            {
+                object[] row = new object[rdr.FieldCount];
+                rdr.GetValues(row);
+                rows.Add(row);
+            }
+            rdr.Close();
+            return rows;
+        }
+
+        /// <summary>True when the date falls within the range, both ends included.</summary>
+        protected bool InRange(DateTime dt)
+        {
+            return dt.Date >= startdt && dt.Date <= enddt;
+        }
+
+        /// <summary>Reads a stored date (MM/dd/yyyy); "" and markers such as N/A are no date.</summary>
+        protected bool InRange(string date)
+        {
+            DateTime dt;
+            return DateTime.TryParse(date, out dt) && InRange(dt);
+        }
+
+        protected void AddColumn(string header, int width)
+        {
+            dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = header, Width = width, ReadOnly = true, SortMode = DataGridViewColumnSortMode.NotSortable });
+        }
+
+        protected void AddRow(params object[] cells)
+        {
+            dataGridView1.Rows.Add(cells);
+        }
+
+        /// <summary>Runs once the report has gone to the printer.</summary>
+        protected virtual void Printed()
+        {
+        }
+
+        private void prtbtn_Click(object sender, EventArgs e)
+        {
+            printFont = new Font("Times New Roman", 11, FontStyle.Regular);
+            PrintDocument pd = new PrintDocument();
+            PrintDialog pdg = new PrintDialog();
+            pdg.AllowPrintToFile = false;
+            if (pdg.ShowDialog() == DialogResult.OK)
+            {
+                pd.DefaultPageSettings.Landscape = dataGridView1.Columns.Count > 5;
+                pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
+                pd.PrinterSettings.Copies = pdg.PrinterSettings.Copies;
+                pd.PrinterSettings.PrinterName = pdg.PrinterSettings.PrinterName;
+                pd.Print();
+                Printed();
+            }
+            pdg.Reset();
+            Close();
+        }
+
+        /// <summary>
+        /// Prints the post name, the report's title and range and the page number, the column
+        /// headers, then the rows from MbrCount on until the page is full; the totals follow the
+        /// last row.
+        /// </summary>
+        private void pd_PrintPage(object sender, PrintPageEventArgs ev)
+        {
+            float lineheight = printFont.GetHeight(ev.Graphics);
+            float left = ev.MarginBounds.Left;
+            float y = ev.MarginBounds.Top;
+            Font bold = new Font(printFont.Name, 12, FontStyle.Bold);
+            foreach (string line in new[] { cono.coname, rpttitle, label1.Text.Split('\n')[1] })
+            {
+                ev.Graphics.DrawString(line, bold, Brushes.Black, left, y);
+                y += lineheight;
+            }
+            ev.Graphics.DrawString("Page Number -" + pageno + "-", printFont, Brushes.Black, ev.MarginBounds.Right - 120, y);
+            y += 2 * lineheight;
+
+            // The columns keep the grid's proportions across the width of the page.
+            float total = 0;
+            foreach (DataGridViewColumn c in dataGridView1.Columns)
+                total += c.Width;
+            float[] xpos = new float[dataGridView1.Columns.Count];
+            float x = left;
+            for (int i = 0; i < xpos.Length; i++)
+            {
+                xpos[i] = x;
+                x += dataGridView1.Columns[i].Width * ev.MarginBounds.Width / total;
+                ev.Graphics.DrawString(dataGridView1.Columns[i].HeaderText, bold, Brushes.Black, xpos[i], y);
+            }
+            y += 1.5f * lineheight;
+
+            while (y + lineheight < ev.MarginBounds.Bottom && MbrCount < dataGridView1.Rows.Count)
+            {
+                for (int i = 0; i < xpos.Length; i++)
+                    ev.Graphics.DrawString(Convert.ToString(dataGridView1.Rows[MbrCount].Cells[i].Value), printFont, Brushes.Black, xpos[i], y);
+                y += lineheight;
+                MbrCount++;
+            }
+            if (MbrCount < dataGridView1.Rows.Count)
+            {
+                ev.HasMorePages = true;
+                pageno++;
+            }
+            else
+            {
+                ev.Graphics.DrawString(label2.Text, bold, Brushes.Black, left, y + lineheight);
+                ev.HasMorePages = false;
+            }
+        }
+
+        private void clsbtn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
