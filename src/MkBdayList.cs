@@ -527,7 +527,7 @@ namespace SelvoNor
         private void button1_Click(object sender, EventArgs e)
         {
             // Copying needs at least one selected cell. ClipboardCopyMode leaves header text out.
-            if (memberGridView.GetCellCount(DataGridViewElementStates.Selected) > 0) 
+            if (memberGridView.SelectedCells.Count > 0) 
             {
                 try 
                 {

@@ -809,7 +809,7 @@ namespace SelvoNor
         {
 			// Copies only when something is selected; grid settings leave header text out of the
 			// copy.
-			if(memberGridView.GetCellCount(DataGridViewElementStates.Selected) > 0)
+			if(memberGridView.SelectedCells.Count > 0)
 			{
 				try
 				{

@@ -37,6 +37,7 @@ namespace SelvoNor {
       this.Column3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.Column4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.Column5 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+      this.Column6 = new System.Windows.Forms.DataGridViewTextBoxColumn();
       this.label1 = new System.Windows.Forms.Label();
       this.execbtn = new System.Windows.Forms.Button();
       this.prtbtn = new System.Windows.Forms.Button();
@@ -65,7 +66,8 @@ namespace SelvoNor {
             this.Column2,
             this.Column3,
             this.Column4,
-            this.Column5});
+            this.Column5,
+            this.Column6});
       this.mbrgridview.Cursor = System.Windows.Forms.Cursors.Hand;
       this.mbrgridview.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
       this.mbrgridview.Location = new System.Drawing.Point(12, 28);
@@ -127,6 +129,13 @@ namespace SelvoNor {
       this.Column5.Name = "Column5";
       this.Column5.ReadOnly = true;
       this.Column5.Width = 75;
+      // 
+      // Column6
+      // 
+      this.Column6.HeaderText = "Date of Death";
+      this.Column6.Name = "Column6";
+      this.Column6.ReadOnly = true;
+      this.Column6.Visible = false;
       // 
       // label1
       // 
@@ -221,6 +230,7 @@ namespace SelvoNor {
     private System.Windows.Forms.DataGridViewTextBoxColumn Column3;
     private System.Windows.Forms.DataGridViewTextBoxColumn Column4;
     private System.Windows.Forms.DataGridViewTextBoxColumn Column5;
+    private System.Windows.Forms.DataGridViewTextBoxColumn Column6;
     private System.Windows.Forms.Button execbtn;
     private System.Windows.Forms.Label label1;
     private System.Windows.Forms.Button SelectAllBtn;

@@ -1,8 +1,6 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -91,22 +89,10 @@ namespace SelvoNor.Tests
         [Fact]
         public void LabelsPrintSelectedAddresses()
         {
-            string pdfdir = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             DateTime before = DateTime.Now.AddSeconds(-1);
             MkContactList cl = Select(0, 1);
             Ui.Run(() => Ui.ClickButton(cl, "MkListBtn"), Ui.Click("OK"));
-            string text = null;
-            for (int i = 0; i < 100 && text == null; i++, Thread.Sleep(200))
-            {
-                string pdf = Directory.Exists(pdfdir) ? Directory.GetFiles(pdfdir, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) > before) : null;
-                if (pdf != null && new FileInfo(pdf).Length > 0)
-                {
-                    Thread.Sleep(500);
-                    Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                    text = p.StandardOutput.ReadToEnd();
-                    p.WaitForExit();
-                }
-            }
+            string text = Ui.Printed(before, "Ann B Able");
             Assert.NotNull(text);
             foreach (string s in new[] { "Ann B Able", "1 Oak St", "Apt 2", "Reston, VA 20190", "Baker", "Vienna, VA 22180" })
                 Assert.Contains(s, text);

@@ -15,6 +15,7 @@ namespace SelvoNor.Tests
     public static class Ui
     {
         public static readonly List<string> Seen = new List<string>();
+        private static Form answered;
 
         public static void Run(Action job, params Func<Form, Action>[] steps)
         {
@@ -23,6 +24,10 @@ namespace SelvoNor.Tests
             Timer timer = new Timer { Interval = 50 };
             DateTime progress = DateTime.Now;
             bool stalled = false;
+            // When the last step's action began: the next step waits until it has begun, a moment
+            // has passed and a dialog it answered has closed.
+            DateTime? begun = DateTime.Now;
+            answered = null;
             timer.Tick += (s, e) =>
             {
                 // A dialog that no step takes within 15 seconds is closed, so the test fails
@@ -38,7 +43,7 @@ namespace SelvoNor.Tests
                     }
                     progress = DateTime.Now;
                 }
-                if (left.Count == 0)
+                if (left.Count == 0 || begun == null || DateTime.Now - begun < TimeSpan.FromMilliseconds(150) || (answered != null && answered.Visible))
                     return;
                 foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
                 {
@@ -47,9 +52,10 @@ namespace SelvoNor.Tests
                     {
                         progress = DateTime.Now;
                         left.Dequeue();
+                        begun = null;
                         // Posted, not run here: Mono's timer does not tick again while its own
                         // Tick handler runs, and the action may open the next dialog.
-                        f.BeginInvoke(act);
+                        f.BeginInvoke((Action)(() => { begun = DateTime.Now; act(); }));
                         break;
                     }
                 }
@@ -79,7 +85,7 @@ namespace SelvoNor.Tests
                 // Mono's MessageBox draws its text, kept in the field msgbox_text.
                 System.Reflection.FieldInfo msg = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 Seen.Add((msg != null ? msg.GetValue(f) + " " : "") + f.Text);
-                return b.PerformClick;
+                return () => { answered = f; b.PerformClick(); };
             };
         }
 
@@ -114,6 +120,28 @@ namespace SelvoNor.Tests
         public static void Raise(Control c, string method, EventArgs e)
         {
             c.GetType().GetMethod(method, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(c, new object[] { e });
+        }
+
+        /// <summary>The text of the PDF, printed after since to the PDF printer (~/PDF), that holds
+        /// mark; null when none comes within 20 seconds.</summary>
+        public static string Printed(DateTime since, string mark)
+        {
+            string pdfdir = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            for (int i = 0; i < 100; i++, System.Threading.Thread.Sleep(200))
+            {
+                if (!System.IO.Directory.Exists(pdfdir))
+                    continue;
+                foreach (string pdf in System.IO.Directory.GetFiles(pdfdir, "*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) > since))
+                {
+                    System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext",
+                        "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                    string text = p.StandardOutput.ReadToEnd();
+                    p.WaitForExit();
+                    if (text.Contains(mark))
+                        return text;
+                }
+            }
+            return null;
         }
 
         public static void ClickButton(Control form, string name)
