@@ -581,7 +581,7 @@ namespace SelvoNor
                 }
             } // end for i...
 
-            mbrsonlist = mbrslisted;
+            mbrsonlist = lno;
 
             DisplayInExcel(progkey);
 

@@ -1,0 +1,113 @@
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace SelvoNor.Tests
+{
+    public class DataTests : TestDb
+    {
+        private static string[] Sheet(string prefix)
+        {
+            return File.ReadAllLines(Directory.GetFiles(".", prefix + "*.csv").Single());
+        }
+
+        [Fact]
+        public void FixZipsAddsLeadingZero()
+        {
+            Member(1, "A", "A", "zip", "2123");
+            Member(2, "B", "B", "zip", "22150", "inactive", true);
+            new FixZipCode().FixZips();
+            Assert.Equal("02123", Value(1, "zip"));
+            Assert.Equal("22150", Value(2, "zip"));
+        }
+
+        [Fact]
+        public void FixNumsFormatsPhones()
+        {
+            Member(1, "A", "A", "phone", "(703) 555.0101", "altphone", "5550102");
+            Member(2, "B", "B", "phone", "", "altphone", "7035550103");
+            new FmtAllPhones().FixNums();
+            Assert.Equal("703-555-0101", Value(1, "phone"));
+            Assert.Equal("555-0102", Value(1, "altphone"));
+            Assert.Equal("7035550103", Value(2, "altphone"));
+        }
+
+        [Fact]
+        public void ActiveExportPutsActiveMembersInSheet()
+        {
+            Member(1, "Able", "Ann", "city", "Reston", "PFL", true);
+            Member(2, "Baker", "Bob", "inactive", true);
+            new Export2XL().dump2xl("ACTIVE");
+            string[] sheet = Sheet("Exported Backup");
+            Assert.StartsWith("\"Complete Listing of All Active Members", sheet[0]);
+            Assert.StartsWith("ID Number,First Name,Last Name", sheet[1]);
+            Assert.Equal(3, sheet.Length);
+            string[] row = sheet[2].Split(',');
+            Assert.Equal(new[] { "1", "Ann", "Able" }, row.Take(3));
+            Assert.Equal("Reston", row[6]);
+            Assert.Equal("True", row[13]);
+        }
+
+        [Fact]
+        public void NewMemberExportTakesJoinedInRange()
+        {
+            Member(1, "Able", "Ann", "datejoined", "03/05/2027", "mbrDelta", "NEWMBR");
+            Member(2, "Baker", "Bob", "datejoined", "01/05/2027", "mbrDelta", "NEWMBR");
+            Member(3, "Carr", "Cy", "datejoined", "N/A");
+            Member(4, "Dunn", "Di", "datejoined", "03/06/2027", "mbrDelta", "XFERIN", "inactive", true);
+            DateTime start = new DateTime(2027, 3, 1), end = new DateTime(2027, 3, 31);
+            new Export2XL().setupXL("NEW", start, end, end - start.AddDays(-1));
+            string[] sheet = Sheet("New Member Worksheet");
+            Assert.Equal("\"For 31 days, From 03/01/2027 Through 03/31/2027.\"", sheet[0].TrimEnd(','));
+            Assert.Equal(3, sheet.Length);
+            Assert.StartsWith("1,Ann,Able", sheet[2]);
+            Assert.Contains("JOINED NEW", sheet[2]);
+        }
+
+        [Fact]
+        public void GetMbrDataFindsByNamePhoneZipAndId()
+        {
+            Member(7, "Smith", "Jo", "phone", "703-555-0101", "zip", "22150", "service", "Navy");
+            Member(8, "Smith", "Al", "inactive", true);
+            Ui.Run(() => Assert.Equal("7", MyDB.GetMbrData("smith", "lastname", "EDIT")[0]), Ui.Click("Yes"));
+            Assert.Contains("Jo Smith", Ui.Seen[0]);
+            Ui.Run(() => Assert.Equal("Navy", MyDB.GetMbrData("7035550101", "phone", "EDIT")[28]), Ui.Click("Yes"));
+            Ui.Run(() => Assert.Equal("7", MyDB.GetMbrData("22150", "zip", "VIEW")[0]), Ui.Click("Yes"));
+            Assert.Equal("Jo", MyDB.GetMbrData("7", "mbridnum", "LISTFIND")[1]);
+            Assert.Null(MyDB.GetMbrData("8", "mbridnum", "LISTFIND"));
+            Ui.Run(() => Assert.Null(MyDB.GetMbrData("smith", "lastname", "EDIT")), Ui.Click("No"), Ui.Click("OK"));
+            Assert.Contains("No Member Chosen", Ui.Seen[1]);
+        }
+
+        [Fact]
+        public void CountMembersByCategory()
+        {
+            Member(1, "A", "A", "service", "Navy", "era", "Korea", "gender", "Female", "duesstatus", "CURRENT");
+            Member(2, "B", "B", "service", "Navy", "duesstatus", "UNPAID");
+            Member(0, "C", "C", "service", "Navy");
+            Member(3, "D", "D", "service", "Navy", "inactive", true);
+            Assert.Equal(3, MyDB.CountMembers("TOT"));
+            Assert.Equal(4, MyDB.CountMembers("ALL"));
+            Assert.Equal(3, MyDB.CountMembers("NAVY"));
+            Assert.Equal(1, MyDB.CountMembers("KOR"));
+            Assert.Equal(1, MyDB.CountMembers("FEMALE"));
+            Assert.Equal(1, MyDB.CountMembers("CURRENT"));
+            Assert.Equal(1, MyDB.CountMembers("UNPAID"));
+            Assert.Equal(1, MyDB.CountMembers("NONUM"));
+            Assert.Equal(1, MyDB.CountMembers("INACT"));
+        }
+
+        [Fact]
+        public void DaysLateCountFromStartOfFiscalYear()
+        {
+            // The paid month and day take the fiscal year's number as their year; the year starts on
+            // July 1 of the year before.
+            Assert.Equal("198", CalcLatePay.CalcDaysLate("01-15", "2027"));
+            Assert.Equal("364", CalcLatePay.CalcDaysLate("06-30", "2027"));
+            Assert.Null(CalcLatePay.CalcDaysLate("UNPAID", "2027"));
+            Assert.Null(CalcLatePay.CalcDaysLate("NEW MBR", "2027"));
+            Assert.Null(CalcLatePay.CalcDaysLate("", "2027"));
+        }
+    }
+}
