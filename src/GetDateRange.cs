@@ -31,6 +31,8 @@ namespace SelvoNor
             enddatebox.BackColor = System.Drawing.SystemColors.Window;
             rangedaysbox.BackColor = System.Drawing.SystemColors.Window;
 
+            // A flag left by a dialog closed without GO would open its report too.
+            PROGNO.NEWMBRS = PROGNO.BRTHDAY = PROGNO.DEPTDUES = false;
             // Each key picks the report title; DOB gets a title and the BRTHDAY flag, but not the
             // labels set below.
             if (progkey == "NEWMBRRPT")

@@ -45,6 +45,7 @@ namespace Microsoft.Office.Interop.Excel
     public class _Worksheet
     {
         internal readonly Dictionary<Tuple<int, int>, object> values = new Dictionary<Tuple<int, int>, object>();
+        private string file;
 
         public string Name { get; set; } = "Sheet1";
         public XlEnableSelection EnableSelection { get; set; }
@@ -72,7 +73,8 @@ namespace Microsoft.Office.Interop.Excel
             return new[] { m.Groups[2].Value == "" ? 0 : int.Parse(m.Groups[2].Value), col };
         }
 
-        /// <summary>Writes the sheet as CSV, one line a row up to the last row that holds a value.</summary>
+        /// <summary>Writes the sheet as CSV, one line a row up to the last row that holds a value. A
+        /// file of that name left by another sheet is kept: this one gets " (2)", " (3)" and so on.</summary>
         internal void Save()
         {
             int rows = values.Count == 0 ? 0 : values.Keys.Max(k => k.Item1);
@@ -91,7 +93,13 @@ namespace Microsoft.Office.Interop.Excel
                 }
                 csv.Append(string.Join(",", line)).Append("\r\n");
             }
-            File.WriteAllText(Name + ".csv", csv.ToString());
+            if (file == null)
+            {
+                file = Name + ".csv";
+                for (int n = 2; File.Exists(file); n++)
+                    file = Name + " (" + n + ").csv";
+            }
+            File.WriteAllText(file, csv.ToString());
         }
     }
 
