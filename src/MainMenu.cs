@@ -246,6 +246,7 @@ namespace SelvoNor
         {
             Reset_Dues rd = new Reset_Dues();
             rd.ShowDialog();
+            PROGFUNC.clearall();
             ShowPost();
         }
 
