@@ -6,7 +6,11 @@ set -euo pipefail
 cd "$(dirname "$0")"
 DATA="$PWD/.pgdata"
 PORT=54329
-as_pg() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
+as_pg() { if [ "$(id -u)" = 0 ]; then (cd / && runuser -u postgres -- "$@"); else "$@"; fi; }
+# The server runs as user postgres, which may not reach a checkout inside a private folder.
+if [ "$(id -u)" = 0 ] && ! runuser -u postgres -- test -x "$PWD"; then
+  DATA="${TMPDIR:-/tmp}/selvonor-pgdata"
+fi
 
 if [ ! -f "$DATA/PG_VERSION" ]; then
   mkdir -p "$DATA"

@@ -126,12 +126,12 @@ namespace SelvoNor.Tests
         /// mark; null when none comes within 20 seconds.</summary>
         public static string Printed(DateTime since, string mark)
         {
-            string pdfdir = System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            // cups-pdf writes into the home folder of the user the job belongs to.
+            string[] pdfdirs = { System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF"), "/root/PDF" };
             for (int i = 0; i < 100; i++, System.Threading.Thread.Sleep(200))
             {
-                if (!System.IO.Directory.Exists(pdfdir))
-                    continue;
-                foreach (string pdf in System.IO.Directory.GetFiles(pdfdir, "*.pdf").Where(f => System.IO.File.GetLastWriteTime(f) > since))
+                foreach (string pdf in pdfdirs.Distinct().Where(System.IO.Directory.Exists).SelectMany(d => System.IO.Directory.GetFiles(d, "*.pdf"))
+                    .Where(f => System.IO.File.GetLastWriteTime(f) > since))
                 {
                     System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext",
                         "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
