@@ -69,17 +69,26 @@ namespace SelvoNor.Tests
             foreach (int r in rows)
                 g.Rows[r].Selected = true;
             string summary = null;
-            Ui.Run(() => Ui.ClickButton(list, "sendbtn"),
+            Ui.Run(() => Ui.ClickButton(list, "sendbtn"), new[] {
                 Ui.On<EmailCreate>(ec =>
                 {
                     Ui.Find<TextBox>(ec, "subjectbox").Text = "Post meeting";
                     Ui.Find<TextBox>(ec, "msgbox").Text = "We meet on Tuesday.";
                     Ui.Find<CheckBox>(ec, "showadrchk").Checked = showadr;
                     if (attachment != null)
-                        Ui.Find<ListBox>(ec, "attachlist").Items.Add(attachment);
-                    Ui.ClickButton(ec, "sendbtn");
-                }),
-                Ui.On<EmailSentSummary>(s => { summary = string.Join("\n", Ui.Controls(s).Select(c => c.Text)); s.Close(); }));
+                        Ui.ClickButton(ec, "attachbtn");
+                }) }
+                .Concat(attachment == null ? new Func<Form, Action>[0] : new Func<Form, Action>[] {
+                    // The file dialog: the file name typed, then Open.
+                    f => f.Text != "Select the files to attach" ? null : (Action)(() =>
+                    {
+                        Ui.Controls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = attachment;
+                        Ui.Click("Open")(f)();
+                    }) })
+                .Concat(new[] {
+                    Ui.On<EmailCreate>(ec => Ui.ClickButton(ec, "sendbtn")),
+                    Ui.On<EmailSentSummary>(s => { summary = string.Join("\n", Ui.Controls(s).Select(c => c.Text)); s.Close(); }) })
+                .ToArray());
             return summary;
         }
 
@@ -90,7 +99,7 @@ namespace SelvoNor.Tests
             Member(2, "Baker", "Bob", "email", "bob@example.org");
             Member(3, "Carr", "Cy", "email", "cy@example.org");
             File.WriteAllText("agenda.txt", "1. Dues");
-            string summary = Send(new MkEmailList("CONTACTS"), "memberGridView", new[] { 0, 2 }, false, Path.GetFullPath("agenda.txt"));
+            string summary = Send(new MkEmailList("CONTACTS"), "memberGridView", new[] { 0, 2 }, false, "agenda.txt");
             string m = mail.Take().Single();
             Assert.Equal("Member@Post_1234, ann@example.org, cy@example.org", Header(m, "X-RcptTo"));
             Assert.DoesNotContain("ann@", Header(m, "To"));
