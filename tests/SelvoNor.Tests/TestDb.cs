@@ -55,6 +55,8 @@ namespace SelvoNor.Tests
 
         public void Dispose()
         {
+            foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                f.Close();
             Directory.SetCurrentDirectory(Path.GetTempPath());
         }
 
