@@ -37,14 +37,16 @@ namespace Organization
             pdg.Reset();
         }
 
-        // Positions in hundredths of an inch: the sheet's top margin, its left margin, and the
-        // distance from one label to the next across and down.
-        private const float top = 50, left = 19, across = 275, down = 100, inset = 12;
+        // Positions in points (1/72 inch): the sheet's top margin, its left margin, the distance from
+        // one label to the next across and down, and the text's inset on the label.
+        private const float top = 36, left = 13.5f, across = 198, down = 72, inset = 9;
 
         private static void pd_PrintPage(object sender, PrintPageEventArgs ev)
         {
+            // Drawn in points, which Mono's printing takes whatever the page unit.
+            ev.Graphics.PageUnit = GraphicsUnit.Point;
             Font font = new Font("Times New Roman", 10, FontStyle.Regular);
-            float lineheight = font.GetHeight(ev.Graphics);
+            float lineheight = font.GetHeight(72f);
             for (int slot = 0; slot < 30 && nextlabel < labelcount; slot++, nextlabel++)
             {
                 float x = left + inset + (slot % 3) * across;

@@ -108,16 +108,21 @@ namespace SelvoNor
         /// </summary>
         private void pd_PrintPage(object sender, PrintPageEventArgs ev)
         {
-            float lineheight = printFont.GetHeight(ev.Graphics);
-            float left = ev.MarginBounds.Left;
-            float y = ev.MarginBounds.Top;
+            // Drawn in points, which Mono's printing takes whatever the page unit; the margins come
+            // in hundredths of an inch.
+            ev.Graphics.PageUnit = GraphicsUnit.Point;
+            RectangleF margins = new RectangleF(ev.MarginBounds.Left * 0.72f, ev.MarginBounds.Top * 0.72f, ev.MarginBounds.Width * 0.72f, ev.MarginBounds.Height * 0.72f);
+            float lineheight = printFont.GetHeight(72f);
+            float left = margins.Left;
+            float y = margins.Top;
             Font bold = new Font(printFont.Name, 12, FontStyle.Bold);
+            Font heading = new Font(printFont.Name, 9, FontStyle.Bold);
             foreach (string line in new[] { cono.coname, rpttitle, label1.Text.Split('\n')[1] })
             {
                 ev.Graphics.DrawString(line, bold, Brushes.Black, left, y);
-                y += lineheight;
+                y += bold.GetHeight(72f);
             }
-            ev.Graphics.DrawString("Page Number -" + pageno + "-", printFont, Brushes.Black, ev.MarginBounds.Right - 120, y);
+            ev.Graphics.DrawString("Page Number -" + pageno + "-", printFont, Brushes.Black, margins.Right - 90, y);
             y += 2 * lineheight;
 
             // The columns keep the grid's proportions across the width of the page.
@@ -129,12 +134,12 @@ namespace SelvoNor
             for (int i = 0; i < xpos.Length; i++)
             {
                 xpos[i] = x;
-                x += dataGridView1.Columns[i].Width * ev.MarginBounds.Width / total;
-                ev.Graphics.DrawString(dataGridView1.Columns[i].HeaderText, bold, Brushes.Black, xpos[i], y);
+                x += dataGridView1.Columns[i].Width * margins.Width / total;
+                ev.Graphics.DrawString(dataGridView1.Columns[i].HeaderText, heading, Brushes.Black, xpos[i], y);
             }
             y += 1.5f * lineheight;
 
-            while (y + lineheight < ev.MarginBounds.Bottom && MbrCount < dataGridView1.Rows.Count)
+            while (y + lineheight < margins.Bottom && MbrCount < dataGridView1.Rows.Count)
             {
                 for (int i = 0; i < xpos.Length; i++)
                     ev.Graphics.DrawString(Convert.ToString(dataGridView1.Rows[MbrCount].Cells[i].Value), printFont, Brushes.Black, xpos[i], y);
