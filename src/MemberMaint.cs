@@ -29,7 +29,7 @@ namespace SelvoNor
         private static readonly int[] slots = { 47, 1, 46, 2, 48, 3, 4, 45, 5, 6, 7, 8, 9, 10, 11, 50, 12, 17, 18, 34, 28, 29, 30,
             19, 41, 39, 38, 21, 16, 35, 27, 13, 14, 15, 22, 23, 24, 25, 26, 33, 40, 42, 43, 49 };
         // Columns that only the modes set, never the user.
-        private static readonly string[] setbymode = { "NEWMBER", "inactive", "hasidnum", "onlinepay", "dayslate" };
+        private static readonly string[] setbymode = { "NEWMBER", "inactive", "hasidnum", "onlinepay" };
 
         public MemberMaint(string key, string[] mbr)
         {
@@ -285,13 +285,13 @@ namespace SelvoNor
                 mbridbox.Focus();
                 return false;
             }
-            NpgsqlCommand cmd = new NpgsqlCommand("SELECT COUNT(*) FROM membertbl WHERE mbridnum = @id;", conn);
             if (!int.TryParse(mbridbox.Text, out newid) || newid < 1)
             {
                 MessageBox.Show("A Member ID Number is a whole number above 0.", "Member Maintenance", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 mbridbox.Focus();
                 return false;
             }
+            NpgsqlCommand cmd = new NpgsqlCommand("SELECT COUNT(*) FROM membertbl WHERE mbridnum = @id;", conn);
             cmd.Parameters.AddWithValue("@id", newid);
             if (Convert.ToInt64(cmd.ExecuteScalar()) > 0)
             {

@@ -107,7 +107,7 @@ namespace SelvoNor.Tests
             {
                 Assert.Equal("Old Town", Ui.Find<TextBox>(m, "citybox").Text);
                 Type(m, "citybox", "New Town");
-                Type(m, "PdDate" + "box", "08-01");
+                Type(m, "PdDatebox", "08-01");
             }));
             Assert.Equal("New Town", Value(10, "city"));
             Assert.Equal(CalcLatePay.CalcDaysLate("08-01", cono.curFY), Value(10, "dayslate"));
