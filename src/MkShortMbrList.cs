@@ -13,12 +13,10 @@ namespace SelvoNor
         public static NpgsqlConnection conn = MainMenu.conn;
         public static NpgsqlDataReader rdr = null;
         public static string mbridnum = "";
-        private string progkey;
 
         public MkShortMbrList(string key)
         {
             InitializeComponent();
-            progkey = key;
             mbridnum = "";
             NpgsqlCommand cmd = new NpgsqlCommand("SELECT mbridnum, lastname, firstname, MI FROM membertbl WHERE inactive = FALSE ORDER BY lastname, firstname;", conn);
             rdr = cmd.ExecuteReader();
