@@ -21,10 +21,7 @@ namespace SelvoNor
                 DtISGood = (PdDate != "0");
                 if (DtISGood)
                 {
-                    // PdDate is taken as month-day, with CurFY added as its year. Parsing follows
-                    // the current culture.
-                    PdDate = PdDate + "-" + CurFY;
-                    PaidDt = Convert.ToDateTime(PdDate);
+                    PaidDt = PaidDate(PdDate, CurFY);
                     diffdt = PaidDt.Date - CurFyEndDt.Date;
                     PdDate = PaidDt.ToShortDateString();
                     DLate = diffdt.Days.ToString();
@@ -37,6 +34,14 @@ namespace SelvoNor
             } //end of if
             // Returns null for blank, "0" and status markers.
             return DLate;
+        }
+
+        // PdDate is taken as month-day: July to December in the year before CurFY, January to June
+        // in CurFY. Parsing follows the current culture.
+        public static DateTime PaidDate(string PdDate, string CurFY)
+        {
+            DateTime PaidDt = Convert.ToDateTime(PdDate + "-" + CurFY);
+            return PaidDt.Month >= 7 ? PaidDt.AddYears(-1) : PaidDt;
         }
     }
 }

@@ -24,9 +24,9 @@ namespace SelvoNor
             int count = 0;
             foreach (object[] r in Query("SELECT mbridnum, fullname, PdDate FROM membertbl WHERE duesstatus = 'CURRENT' AND inactive = FALSE ORDER BY lastname, firstname;"))
             {
-                // A paid date is month and day; CalcLatePay gives it the year cono.curFY.
+                // A paid date is month and day; CalcLatePay gives it its year in the fiscal year cono.curFY.
                 string pddate = (string)r[2];
-                if (CalcLatePay.CalcDaysLate(pddate, cono.curFY) == null || !InRange(Convert.ToDateTime(pddate + "-" + cono.curFY)))
+                if (CalcLatePay.CalcDaysLate(pddate, cono.curFY) == null || !InRange(CalcLatePay.PaidDate(pddate, cono.curFY)))
                     continue;
                 count++;
                 AddRow(count.ToString(), r[0].ToString(), r[1], pddate, cono.percaptax.ToString("0.00"));

@@ -101,8 +101,8 @@ namespace SelvoNor.Tests
         [Fact]
         public void DaysLateCountFromStartOfFiscalYear()
         {
-            // The paid month and day take the fiscal year's number as their year; the year starts on
-            // July 1 of the year before.
+            // The fiscal year starts on July 1 of the year before its number; January to June take
+            // the fiscal year's number as their year.
             Assert.Equal("198", CalcLatePay.CalcDaysLate("01-15", "2027"));
             Assert.Equal("364", CalcLatePay.CalcDaysLate("06-30", "2027"));
             Assert.Null(CalcLatePay.CalcDaysLate("UNPAID", "2027"));

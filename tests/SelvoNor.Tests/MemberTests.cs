@@ -107,10 +107,13 @@ namespace SelvoNor.Tests
             {
                 Assert.Equal("Old Town", Ui.Find<TextBox>(m, "citybox").Text);
                 Type(m, "citybox", "New Town");
-                Type(m, "PdDatebox", "08-01");
+                Type(m, "PdDatebox", "08-15");
             }));
             Assert.Equal("New Town", Value(10, "city"));
-            Assert.Equal(CalcLatePay.CalcDaysLate("08-01", cono.curFY), Value(10, "dayslate"));
+            // Fiscal year 2027 starts on 07/01/2026: August is in 2026, January in 2027.
+            Assert.Equal("45", Value(10, "dayslate"));
+            Find("EDIT", "lastnamebox", "stone", Save(m => Type(m, "PdDatebox", "01-15")));
+            Assert.Equal("198", Value(10, "dayslate"));
         }
 
         [Fact]

@@ -98,6 +98,20 @@ namespace SelvoNor.Tests
             Assert.Equal("41", cono.cocards2date);
         }
 
+        [Fact]
+        public void TransmittalForOctoberListsOctoberPayments()
+        {
+            Member(1, "A", "A", "duesstatus", "CURRENT", "PdDate", "10-05");
+            Member(2, "B", "B", "duesstatus", "CURRENT", "PdDate", "11-01");
+            GetDateRange gd = new GetDateRange("DEPTDUESRPT");
+            gd.Show();
+            Ui.Run(() => Ui.ClickButton(gd, "startcalbtn"), Ui.On<AcctngCalendar>(c => PickDate(c, new DateTime(2026, 10, 1))));
+            Ui.Run(() => Ui.ClickButton(gd, "endcalbtn"), Ui.On<AcctngCalendar>(c => PickDate(c, new DateTime(2026, 10, 31))));
+            string[][] rows = null;
+            Ui.Run(() => Ui.ClickButton(gd, "gobtn"), Ui.On<DuesXmitRpt>(r => { rows = Grid(r); r.Close(); }));
+            Assert.Equal("1", rows.Single()[1]);
+        }
+
         // A click on a day of the calendar.
         private static void PickDate(AcctngCalendar c, DateTime day)
         {
