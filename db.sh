@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts the private PostgreSQL cluster that the program and the tests use (folder .pgdata,
 # 127.0.0.1:54329, trust authentication) and creates the databases selvonor (the program's) and
-# selvonor_test (the tests') with the member table from src/schema.sql where they are missing.
+# selvonor_test (the tests') with the member table from src/schema.sql where they are missing. A
+# server already answering on that port is used instead of starting one.
 set -euo pipefail
 cd "$(dirname "$0")"
 DATA="$PWD/.pgdata"
@@ -12,12 +13,13 @@ if [ "$(id -u)" = 0 ] && ! runuser -u postgres -- test -x "$PWD"; then
   DATA="${TMPDIR:-/tmp}/selvonor-pgdata"
 fi
 
-if [ ! -f "$DATA/PG_VERSION" ]; then
-  mkdir -p "$DATA"
-  [ "$(id -u)" = 0 ] && chown postgres "$DATA"
-  as_pg initdb -D "$DATA" -A trust -U postgres --locale=C.UTF-8 >/dev/null
-fi
-if ! as_pg pg_ctl -D "$DATA" status >/dev/null 2>&1; then
+# A server that already answers on the port (from another checkout) is used as it is.
+if ! pg_isready -q -h 127.0.0.1 -p $PORT; then
+  if [ ! -f "$DATA/PG_VERSION" ]; then
+    mkdir -p "$DATA"
+    [ "$(id -u)" = 0 ] && chown postgres "$DATA"
+    as_pg initdb -D "$DATA" -A trust -U postgres --locale=C.UTF-8 >/dev/null
+  fi
   as_pg pg_ctl -D "$DATA" -l "$DATA/server.log" -w \
     -o "-c listen_addresses=127.0.0.1 -p $PORT -k /tmp" start >/dev/null
 fi
