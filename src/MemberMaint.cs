@@ -299,7 +299,8 @@ namespace SelvoNor
                 mbridbox.Focus();
                 return false;
             }
-            cmd = new NpgsqlCommand("UPDATE membertbl SET mbridnum = @newid, hasidnum = TRUE WHERE mbridnum = @key;", conn);
+            // A permanent number ends the member's wait for one (NEWMBER), which FIXID then allows.
+            cmd = new NpgsqlCommand("UPDATE membertbl SET mbridnum = @newid, hasidnum = TRUE" + (progkey == "NEWMEMNUM" ? ", NEWMBER = FALSE" : "") + " WHERE mbridnum = @key;", conn);
             cmd.Parameters.AddWithValue("@newid", newid);
             cmd.Parameters.AddWithValue("@key", int.Parse(foundmbr[0]));
             cmd.ExecuteNonQuery();

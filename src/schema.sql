@@ -53,3 +53,12 @@ CREATE TABLE IF NOT EXISTS membertbl (
     actduty       boolean NOT NULL DEFAULT FALSE,
     emergcontact  text NOT NULL DEFAULT ''
 );
+
+-- Reactivate Member (MyDB.GetMbrData) matches the searched column with ~*, the ID column too: an
+-- integer matches as its text, case-insensitively.
+CREATE OR REPLACE FUNCTION int_regex_match(integer, text) RETURNS boolean
+    LANGUAGE sql IMMUTABLE AS 'SELECT $1::text ~* $2';
+DO $$ BEGIN
+    CREATE OPERATOR ~* (LEFTARG = integer, RIGHTARG = text, FUNCTION = int_regex_match);
+EXCEPTION WHEN duplicate_function THEN NULL;
+END $$;

@@ -156,15 +156,14 @@ namespace SelvoNor.Tests
         [Fact]
         public void ReactivateFindsInactiveMember()
         {
-            Member(14, "Reed", "Ray", "inactive", true, "mbrDelta", "RESIGN");
-            // REACTIVATE searches with a pattern, which the ID column does not take.
-            Find("REACTIVATE", "lastnamebox", "Reed", Save());
-            Assert.Equal(false, Value(14, "inactive"));
-            Assert.Equal("N/A", Value(14, "mbrDelta"));
+            Member(1201, "Reed", "Ray", "inactive", true, "mbrDelta", "RESIGN");
+            FindById("REACTIVATE", 1201, Save());
+            Assert.Equal(false, Value(1201, "inactive"));
+            Assert.Equal("N/A", Value(1201, "mbrDelta"));
         }
 
         [Fact]
-        public void AssignIdMovesPhotoAndLeavesMissingList()
+        public void AssignIdMovesPhotoLeavesMissingListAndAllowsFixId()
         {
             Member(0, "Newman", "Nia", "NEWMBER", true, "mbrDelta", "NEWMBR");
             Member(30, "Taken", "Tom");
@@ -175,6 +174,8 @@ namespace SelvoNor.Tests
             Assert.Equal(true, Value(31, "hasidnum"));
             Assert.True(File.Exists(path.photopath + "\\31.jpg"));
             Assert.Null(new MissingData("NEWMEMNUM").prtmbrarray[1, 0]);
+            FindById("FIXID", 31, Save(m => Type(m, "mbridbox", "32")));
+            Assert.Equal(new[] { 30, 32 }, Ids());
         }
 
         [Fact]
