@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 using Npgsql;
 
@@ -125,25 +126,36 @@ namespace SelvoNor
             ev.Graphics.DrawString("Page Number -" + pageno + "-", printFont, Brushes.Black, margins.Right - 90, y);
             y += 2 * lineheight;
 
-            // The columns keep the grid's proportions across the width of the page.
-            float total = 0;
-            foreach (DataGridViewColumn c in dataGridView1.Columns)
-                total += c.Width;
-            float[] xpos = new float[dataGridView1.Columns.Count];
-            float x = left;
-            for (int i = 0; i < xpos.Length; i++)
+            // Each column is at least as wide as its widest word, so that no word is broken, and
+            // shares the rest of the page's width as the grid's columns do; each text is wrapped
+            // inside its column, a gap short of the next one.
+            int n = dataGridView1.Columns.Count;
+            List<string[]> texts = new List<string[]> { dataGridView1.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray() };
+            foreach (DataGridViewRow row in dataGridView1.Rows)
+                texts.Add(row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray());
+            float[] least = new float[n];
+            float total = 0, spare = margins.Width;
+            for (int i = 0; i < n; i++)
             {
-                xpos[i] = x;
-                x += dataGridView1.Columns[i].Width * margins.Width / total;
-                ev.Graphics.DrawString(dataGridView1.Columns[i].HeaderText, heading, Brushes.Black, xpos[i], y);
+                for (int r = 0; r < texts.Count; r++)
+                    foreach (string word in texts[r][i].Split(' '))
+                        least[i] = Math.Max(least[i], ev.Graphics.MeasureString(word, r == 0 ? heading : printFont).Width + 6);
+                total += dataGridView1.Columns[i].Width;
+                spare -= least[i];
             }
-            y += 1.5f * lineheight;
-
-            while (y + lineheight < margins.Bottom && MbrCount < dataGridView1.Rows.Count)
+            RectangleF[] cols = new RectangleF[n];
+            float x = left;
+            for (int i = 0; i < n; i++)
             {
-                for (int i = 0; i < xpos.Length; i++)
-                    ev.Graphics.DrawString(Convert.ToString(dataGridView1.Rows[MbrCount].Cells[i].Value), printFont, Brushes.Black, xpos[i], y);
-                y += lineheight;
+                float width = least[i] + Math.Max(0, spare) * dataGridView1.Columns[i].Width / total;
+                cols[i] = new RectangleF(x, 0, width - 6, margins.Height);
+                x += width;
+            }
+            y += DrawRow(ev.Graphics, texts[0], heading, cols, y, true) + 0.5f * lineheight;
+
+            while (MbrCount < dataGridView1.Rows.Count && y + DrawRow(ev.Graphics, texts[MbrCount + 1], printFont, cols, y, false) < margins.Bottom)
+            {
+                y += DrawRow(ev.Graphics, texts[MbrCount + 1], printFont, cols, y, true);
                 MbrCount++;
             }
             if (MbrCount < dataGridView1.Rows.Count)
@@ -156,6 +168,21 @@ namespace SelvoNor
                 ev.Graphics.DrawString(label2.Text, bold, Brushes.Black, left, y + lineheight);
                 ev.HasMorePages = false;
             }
+        }
+
+        /// <summary>The height of a row, that of its tallest text wrapped in its column; with draw,
+        /// the texts are drawn at y.</summary>
+        private static float DrawRow(Graphics g, string[] texts, Font font, RectangleF[] cols, float y, bool draw)
+        {
+            float height = 0;
+            for (int i = 0; i < cols.Length; i++)
+            {
+                SizeF size = g.MeasureString(texts[i], font, cols[i].Size);
+                if (draw)
+                    g.DrawString(texts[i], font, Brushes.Black, new RectangleF(cols[i].X, y, cols[i].Width, size.Height + 1));
+                height = Math.Max(height, size.Height);
+            }
+            return height;
         }
 
         private void clsbtn_Click(object sender, EventArgs e)

@@ -40,6 +40,18 @@ namespace SelvoNor.Tests
         }
 
         [Fact]
+        public void NewMembersReportPrintsEachColumnApart()
+        {
+            Member(7, "Printer", "Pam", "phone", "703-555-1234", "datejoined", "03/05/2027", "mbrDelta", "NEWMBR", "recruiter", "Sam");
+            DateTime before = DateTime.Now.AddSeconds(-1);
+            MkNewMemberRpt r = new MkNewMemberRpt(start, end, days);
+            r.Show();
+            Ui.Run(() => Ui.ClickButton(r, "prtbtn"), Ui.Click("OK"));
+            string text = Ui.Printed(before, "Printer");
+            Assert.Matches(@"703-555-1234 +03/05/2027 +New +Sam", text);
+        }
+
+        [Fact]
         public void RecruiterSummaryCountsRecruitsInRange()
         {
             Member(1, "A", "A", "datejoined", "03/02/2027", "recruiter", "Sam");
