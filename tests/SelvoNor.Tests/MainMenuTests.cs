@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace SelvoNor.Tests
@@ -109,6 +110,15 @@ namespace SelvoNor.Tests
                 Ui.On<MkNewMemberRpt>(r => { rows = Ui.Rows(Ui.Find<DataGridView>(r, "dataGridView1")).ToArray(); r.Close(); }));
             Assert.Equal("1", rows.Single()[1]);
             mm.Close();
+        }
+
+        [Fact]
+        public void ProgramOutlivesFinalizerErrors()
+        {
+            // Under Mono a dialog finalized after its owner's fonts throws on the finalizer thread.
+            XElement policy = XDocument.Load(typeof(MainMenu).Assembly.Location + ".config").Root
+                .Element("runtime").Element("legacyUnhandledExceptionPolicy");
+            Assert.Equal("1", (string)policy.Attribute("enabled"));
         }
     }
 }
