@@ -46,8 +46,8 @@ namespace SelvoNor
             // Only the first day of a dragged range is kept.
             daysel = monthCalendar1.SelectionStart;
             daysel = daysel.Date;
-            // In a custom format, "/" becomes the current culture's date separator.
-            caldate = daysel.ToString("MM/dd/yyyy");
+            // The invariant culture keeps "/" as the separator, as callers are promised.
+            caldate = daysel.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
             this.Close();
         }
 

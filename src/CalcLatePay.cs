@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace SelvoNor
 {
@@ -12,8 +13,9 @@ namespace SelvoNor
             string DLate = null;
 
             // Fiscal year starts July 1 of the year before CurFY; e.g. CurFY "2024" gives
-            // 07-01-2023. CurFY must parse as an integer.
-            CurFyEndDt = Convert.ToDateTime("07-01-" + (int.Parse(CurFY) - 1));
+            // 07-01-2023, read month first whatever the regional setting. CurFY must parse as an
+            // integer.
+            CurFyEndDt = Convert.ToDateTime("07-01-" + (int.Parse(CurFY) - 1), CultureInfo.InvariantCulture);
 
             DtISGood = ((PdDate != "") && (PdDate != "N/A") && (PdDate != "UNPAID") && (PdDate != "NEW MBR") && (PdDate != "XFERIN"));
             if (DtISGood)
@@ -37,10 +39,10 @@ namespace SelvoNor
         }
 
         // PdDate is taken as month-day: July to December in the year before CurFY, January to June
-        // in CurFY. Parsing follows the current culture.
+        // in CurFY. It is read month first whatever the regional setting.
         public static DateTime PaidDate(string PdDate, string CurFY)
         {
-            DateTime PaidDt = Convert.ToDateTime(PdDate + "-" + CurFY);
+            DateTime PaidDt = Convert.ToDateTime(PdDate + "-" + CurFY, CultureInfo.InvariantCulture);
             return PaidDt.Month >= 7 ? PaidDt.AddYears(-1) : PaidDt;
         }
     }

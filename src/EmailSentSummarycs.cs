@@ -28,6 +28,8 @@ namespace SelvoNor
         private int k, a, totemails;
         public static string sendstr;
         int totsent;
+        // The addresses of the packets the mail server took.
+        int mailed;
 
         /// <summary>
         /// All mail is sent here, inside the constructor, so it has gone out before the summary
@@ -58,6 +60,8 @@ namespace SelvoNor
 
             string FROM = cono.coemail;
             string TO;
+            // The mail server's refusal, or null once it took the packet.
+            string failure = null;
 
             if (EmailCreate.ShowAdr == false)
             {
@@ -91,10 +95,12 @@ namespace SelvoNor
                 }
                 catch (Exception ex)
                 {
-                    // A failed send is only written to the console; the packet is still listed as
-                    // sent below.
+                    // A failed send is written to the console and listed as not sent below.
                     Console.WriteLine("Exception caught in CreateMessageWithAttachment(): {0}", ex.ToString());
+                    failure = ex.Message;
                 }
+                // Disposing the message closes its attached files.
+                message.Dispose();
             }
             else if (EmailCreate.ShowAdr == true)
             {
@@ -130,30 +136,35 @@ namespace SelvoNor
                 catch (Exception ex)
                 {
                     Console.WriteLine("Exception caught in CreateMessageWithAttachment(): {0}", ex.ToString());
+                    failure = ex.Message;
                 }
+                message.Dispose();
             }
+            SmtpServer.Dispose();
+            if (failure == null)
+                mailed += totemails;
             if (EmailCreate.ShowAdr == false)
             {
-                richTextBox1.Text = richTextBox1.Text + "\nPACKET " + pkts2send + " SENT TO - " + addrpacket + "\n";
+                richTextBox1.Text = richTextBox1.Text + "\nPACKET " + pkts2send + (failure == null ? " SENT TO - " : " NOT SENT (" + failure + ") TO - ") + addrpacket + "\n";
             }
             else if (EmailCreate.ShowAdr == true)
             {
-                richTextBox1.Text = richTextBox1.Text + "\nPACKET " + pkts2send + " SENT TO - " + addrpacket + "\n";
+                richTextBox1.Text = richTextBox1.Text + "\nPACKET " + pkts2send + (failure == null ? " SENT TO - " : " NOT SENT (" + failure + ") TO - ") + addrpacket + "\n";
             }
 
             if (EmailCreate.attachmt != "")
             {
 
                 if (mails2send == 1)
-                    label1.Text = "Message was Sent To " + mails2send.ToString() + " Member.\n\nSent:  " + DateTime.Now.ToString() + "\n\nAttachement Included:\n" + attachlist;
+                    label1.Text = "Message was Sent To " + mailed.ToString() + " Member.\n\nSent:  " + DateTime.Now.ToString() + "\n\nAttachement Included:\n" + attachlist;
                 else
-                    label1.Text = "Message was Sent To " + mails2send.ToString() + " Members.\n\nSent:  " + DateTime.Now.ToString() + "\n\nAttachement Included:\n" + attachlist;
+                    label1.Text = "Message was Sent To " + mailed.ToString() + " Members.\n\nSent:  " + DateTime.Now.ToString() + "\n\nAttachement Included:\n" + attachlist;
 
             }
 
-            else if (MkEmailList.selectedRowCount == 1) label1.Text = "Message was Sent To " + mails2send.ToString() + " Member.\n\n Sent:  " + DateTime.Now.ToString();
+            else if (MkEmailList.selectedRowCount == 1) label1.Text = "Message was Sent To " + mailed.ToString() + " Member.\n\n Sent:  " + DateTime.Now.ToString();
             else
-                label1.Text = "Message was Sent To " + mails2send.ToString() + " Members.\n\n Sent:  " + DateTime.Now.ToString();
+                label1.Text = "Message was Sent To " + mailed.ToString() + " Members.\n\n Sent:  " + DateTime.Now.ToString();
 
         }
 

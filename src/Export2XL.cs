@@ -45,10 +45,11 @@ namespace SelvoNor
             Excel._Worksheet workSheet = excelApp.ActiveSheet;
 
             // Month, day and year joined by underscores with no leading zeros. Excel does not
-            // allow "/" in sheet names, so the culture's short date form cannot be used here.
+            // allow "/" in sheet names, so the culture's short date form cannot be used here, and
+            // a sheet name holds at most 31 characters.
             string exportdate = DateTime.Now.Month + "_" + DateTime.Now.Day + "_" + DateTime.Now.Year;
                     if (progkey == "NEW")
-                        workSheet.Name = string.Format("New Member Worksheet, {0}", exportdate);
+                        workSheet.Name = string.Format("New Member Worksheet {0}", exportdate);
                     else
                         if (progkey == "EMAIL")
                             workSheet.Name = string.Format("Member Email List, {0}", exportdate);
@@ -67,9 +68,9 @@ namespace SelvoNor
             int row = 1;
             if (progkey == "NEW")
             {
-                // Merge with Across = true merges A:J separately on each row, not into one block.
-                // This lets the title in row 1 span the first ten columns.
-                workSheet.get_Range("A:J", Type.Missing).Merge(true);
+                // Only row 1 is merged across A:J, so the title spans the first ten columns and
+                // the data rows keep their own cells.
+                workSheet.get_Range("A1:J1", Type.Missing).Merge(true);
                 // The day count and dates come from setupXL. If dump2xl is called without setupXL,
                 // they hold the previous export's values or null.
                 workSheet.Cells[ row, 1] = String.Format("For {0} days, From {1} Through {2}.", rangedays, startdate, enddate);
@@ -138,7 +139,7 @@ namespace SelvoNor
             {
                 if (progkey == "EMAIL")
                 {
-                    workSheet.get_Range("A:J", Type.Missing).Merge(true);
+                    workSheet.get_Range("A1:J1", Type.Missing).Merge(true);
                     // The email layout shows the same date-range title as "NEW", using whatever
                     // setupXL last stored.
                     workSheet.Cells[row, 1] = String.Format("For {0} days, From {1} Through {2}.", rangedays, startdate, enddate);
@@ -164,7 +165,7 @@ namespace SelvoNor
                 }
                 else
                 {
-                    workSheet.get_Range("A:J", Type.Missing).Merge(true);
+                    workSheet.get_Range("A1:J1", Type.Missing).Merge(true);
                     // Any key other than "NEW", "EMAIL" or "ACTIVE" gets the heading for active
                     // and inactive members.
                     if (progkey == "ACTIVE")
@@ -384,7 +385,7 @@ namespace SelvoNor
             {
                 if (progkey == "NEW")
                 {
-                    mbrs2list = MyDB.CountMembers("NEW");
+                    mbrs2list = MyDB.CountMembers("TOT");
                     // The ordering here decides the order of rows on the "NEW" sheet, since rows
                     // are copied in reader order.
                     cmdstr = "SELECT mbridnum, firstname, lastname, nickname, street, city, state, zip, phone, email, spouse, DOB, PFL, HLM, PdStatus, PdDate, mbrsince,Yrsmbr, committee, altphone, duesstatus, curofficer, mbrcardsent, subscribed, photofiled, DD214filed, fullname, comments, service, era, gender, dayslate, datejoined, NEWMBER, priorduesdate, mbrDelta, DeltaDate, inactive, addr2, recruiter, actduty, emergcontact from membertbl WHERE inactive = FALSE ORDER BY mbrDelta, datejoined; ";
@@ -409,7 +410,9 @@ namespace SelvoNor
             mbrarray = new string[50, mbrs2list + 10];
             prtmbrarray = new string[50, mbrs2list + 10];
 
-            // Read all member records
+            // Read all member records; the reader is closed even when a read throws.
+            try
+            {
             while (rdr.Read()) 
             {
                 // Reader ordinals follow the SELECT column order. The Get method for each ordinal
@@ -459,9 +462,12 @@ namespace SelvoNor
                 mbrarray[ 41, mbrslisted] = rdr.GetString(41);
                 mbrslisted = mbrslisted + 1;
             }
-
+            }
+            finally
+            {
             // close SQL DataReader
             rdr.Close();
+            }
 
             // listarray to pass member array by ref
             listarray = new string[42];
@@ -519,11 +525,11 @@ namespace SelvoNor
                 if (progkey == "NEW")
                 {
                     // "N/A" and empty join dates are skipped. Any other text that
-                    // Convert.ToDateTime cannot parse in the current culture throws a
+                    // Convert.ToDateTime cannot parse as a month-first date throws a
                     // FormatException and stops the export.
                     if ((datejoined != "N/A") && (datejoined != ""))
                     {
-                        T1 = Convert.ToDateTime(datejoined);
+                        T1 = Convert.ToDateTime(datejoined, System.Globalization.CultureInfo.InvariantCulture);
                         {
                             // Both ends of the range are inclusive. The join date is cut to
                             // midnight, but Xstart and Xend are compared with any time of day they

@@ -164,6 +164,7 @@ namespace SelvoNor
                MemberMaint mtnblm = new MemberMaint(progkey, foundmbr);
                // and display it as a dialog box:
                mtnblm.ShowDialog();
+               mtnblm.Dispose();
                lastnamebox.Focus();
             }
          }// endif open search

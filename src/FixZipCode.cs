@@ -50,14 +50,21 @@ namespace SelvoNor
             rdr = cmd.ExecuteReader();
 
             // All rows are read and the reader closed before any UPDATE runs, because the
-            // connection cannot run another command while a reader is open on it.
+            // connection cannot run another command while a reader is open on it; a read that
+            // throws closes it too.
+            try
+            {
             while (rdr.Read())
             {
                 mbrarray[0, mbrslisted] = rdr.GetString(0); // list the zip codes in the first column
                 mbrarray[1, mbrslisted] = rdr.GetInt32(1).ToString();
                 mbrslisted++;
             }
+            }
+            finally
+            {
             rdr.Close();
+            }
 
             // Update the table with corrected zip code entries
             int x = 0;

@@ -20,7 +20,7 @@ namespace SelvoNor {
         /// phone is empty are left unchanged.
         /// </summary>
         public void FixNums() {
-            mbrs2list = 0;  mbrslisted = 0;   mbrsonlist = 0;
+            mbrs2list = 0;  mbrslisted = 0;   mbrsonlist = 0;   lno = 0;
 
             mbrs2list = MyDB.CountMembers("ALL");
             // Sized from CountMembers("ALL") taken before the query, so the reader loop assumes
@@ -34,15 +34,17 @@ namespace SelvoNor {
             cmdstr = "SELECT phone, altphone, mbridnum  FROM membertbl;";
 			cmd = new NpgsqlCommand(cmdstr, conn);
 			rdr = cmd.ExecuteReader();
+			try {
 			while (rdr.Read()){
-                // GetString throws on a database null, so a null phone or altphone stops the whole
-                // run here.
-                mbrarray[0, mbrslisted] = rdr.GetString(0);   // get the data for the this record
-                mbrarray[1, mbrslisted] = rdr.GetString(1);   // from the data reader to the member array
+                // A database null phone or altphone is read as an empty string.
+                mbrarray[0, mbrslisted] = rdr.GetValue(0).ToString();   // get the data for the this record
+                mbrarray[1, mbrslisted] = rdr.GetValue(1).ToString();   // from the data reader to the member array
                 mbrarray[2, mbrslisted] = rdr.GetInt32(2).ToString();  
 					mbrslisted++;                                 // then do the next record 
 					} // end of while (rdr.Read())
+			} finally {
             rdr.Close();     //  close the reader 
+			}
             for (i = 0; i < mbrslisted; i++) {
               phone = FmtTelNo.unformatnum(mbrarray[0,i]);  // strip formatting, digits only
                 phone = FmtTelNo.formatnum(phone);          // reformat as ddd-ddd-dddd
@@ -50,7 +52,7 @@ namespace SelvoNor {
                 altphone = FmtTelNo.formatnum(altphone);          // reformat as ddd-ddd-dddd
               mbridnum = mbrarray[2, i];
               listarray = new string[] {phone, altphone, mbridnum };
-                // lno starts at zero and only counts up, so lno - 1 matches i within a single run.
+                // lno starts each run at zero and only counts up, so lno - 1 matches i.
                 lno++; mbrsonlist++;
                 if (listarray[0] != "") {
                    for (ry = 0; ry < 3; ry++) {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -108,7 +109,7 @@ namespace SelvoNor
                 }
                 startdatebox.Text = dt.Date.ToShortDateString();
                 // startdate is stored in the fixed MM/dd/yyyy form, while the box shows the
-                // culture's short date; both are parsed again later by DateTime.Parse.
+                // culture's short date, which GO parses again.
                 startdate = dt.ToString("MM/dd/yyyy");
                 // Keeps only the date part so range math counts whole days.
                 startdt = dt.Date;
@@ -164,11 +165,10 @@ namespace SelvoNor
             }
             try
             {
-                // Reparses the strings saved by the Leave handlers or calendar buttons, not the
-                // box text, so a box filled some other way is checked against the last saved
-                // value.
-                enddt = DateTime.Parse(enddate);
-                startdt = DateTime.Parse(startdate);
+                // Reparses the box text, in the culture's form, since Enter presses GO without
+                // leaving the box, so its Leave handler has not saved the date.
+                enddt = DateTime.Parse(enddatebox.Text).Date;
+                startdt = DateTime.Parse(startdatebox.Text).Date;
                 compare = DateTime.Compare(startdt, enddt);
                 if (DateTime.Compare(enddt, startdt) < 0)
                 {
@@ -179,9 +179,10 @@ namespace SelvoNor
                     return;
                 }
             }
-            catch (System.ArgumentException ex)
+            catch (FormatException ex)
             {
                 MessageBox.Show("Value is not a valid Date/Time" + ex);
+                return;
             }
             this.calcrangedays();
 
@@ -255,7 +256,9 @@ namespace SelvoNor
             {
                 startdatebox.Text = AcctngCalendar.caldate;
                 startdate = startdatebox.Text;
-                startdt = DateTime.Parse(startdate);
+                startdt = DateTime.Parse(startdate, CultureInfo.InvariantCulture);
+                // The box shows the culture's short date, as the Leave handler and GO read it.
+                startdatebox.Text = startdt.ToShortDateString();
                 calcrangedays();
             }
         } //Calendar Button
@@ -268,7 +271,8 @@ namespace SelvoNor
             {
                 enddatebox.Text = AcctngCalendar.caldate;
                 enddate = enddatebox.Text;
-                enddt = DateTime.Parse(enddate);
+                enddt = DateTime.Parse(enddate, CultureInfo.InvariantCulture);
+                enddatebox.Text = enddt.ToShortDateString();
                 calcrangedays();
             }
         } //end date Calendar Button

@@ -43,6 +43,12 @@ namespace SelvoNor
             Close();
         }
 
+        // Closing by the title bar releases the lock on the scanned file too.
+        private void Mbr214Win_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            MyImage.Dispose();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -102,6 +108,7 @@ namespace SelvoNor
             this.Name = "Mbr214Win";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "DD214 Window";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Mbr214Win_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.Mbr214Box)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -58,6 +58,12 @@ namespace SelvoNor
 			MyImage.Dispose();
 			this.Close();
 		}
+
+		// Closing by the title bar releases the file lock too.
+		private void MbrPicWin_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
+		{
+			MyImage.Dispose();
+		}
 		#endregion
 	
 		#region Dispose statement
@@ -133,6 +139,7 @@ namespace SelvoNor
 			this.Name = "MbrPicWin";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Member Picture Window";
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.MbrPicWin_FormClosed);
 			((System.ComponentModel.ISupportInitialize)(this.MbrPicBox)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();

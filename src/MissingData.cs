@@ -221,9 +221,9 @@ namespace SelvoNor
             else mdel = "EDIT";
             MemberMaint MF = new MemberMaint(mdel, foundmbr);
             MF.ShowDialog();
-            // These counters are zeroed after the dialog closes. The grid rows and prtmbrarray
-            // keep their contents.
-            mbrslisted = this.mbrsonlist = this.lno = 0;
+            // These counters are zeroed after the dialog closes. The grid rows, prtmbrarray and
+            // mbrsonlist, the count PRINT prints, keep their contents.
+            mbrslisted = this.lno = 0;
         }
         private void prtbtn_Click(object sender, EventArgs e)
         {
@@ -304,7 +304,7 @@ namespace SelvoNor
                 //PRINT TITLE LINES 0 - 2 THREE IN ALL
                 vpos = vpos2 + (lncnt * printFont.GetHeight(ev.Graphics));
                 strratg = title[cnt]; //ASSIGN THE CORRECT INDEXED TITLE TO A FIELD TO PRINT
-                printFont = new Font("Times New Roman", 12, FontStyle.Bold);
+                using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
                 lineheight = (float)(printFont.GetHeight(ev.Graphics));
                 // The title box spans x 50 to 800 and is centered within it, independent of the
                 // page margins.
@@ -312,7 +312,7 @@ namespace SelvoNor
                 ev.Graphics.DrawString(strratg, printFont, Brushes.Black, rect, strformat);
                 lncnt++;
             }
-            printFont = new Font("Times New Roman", 12, FontStyle.Regular);
+            using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Regular);
 
             //PRINT THE PAGE NUMBER
             lncnt++;
@@ -347,7 +347,7 @@ namespace SelvoNor
                 RectangleF rect7 = new RectangleF(360, (float)vpos, 100, (float)lineheight);
                 RectangleF rect9 = new RectangleF(470, (float)vpos, 100, (float)lineheight);
 
-                printFont = new Font(printFont.Name, 12, FontStyle.Regular);
+                using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 ev.Graphics.DrawString(colheader[0, cnt], printFont, Brushes.Black, rect1, strformat);
                 ev.Graphics.DrawString(colheader[1, cnt], printFont, Brushes.Black, rect3, strformat);
                 ev.Graphics.DrawString(colheader[2, cnt], printFont, Brushes.Black, rect5, strformat);
@@ -356,10 +356,10 @@ namespace SelvoNor
                 lncnt++;
             }
 
-            printFont = new Font(printFont.Name, 12, FontStyle.Regular);
+            using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
             //PRINT MEMBER LINES CAN'T CHANGE THEM TOO MANY
-            printFont = new Font("Times New Roman", 12, FontStyle.Regular);
+            using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Regular);
             // MbrCount is a field, so each PrintPage call resumes where the previous page stopped.
             // The loop ends at the bottom margin or when every listed member is printed.
             while (lncnt < fontheight && MbrCount < mbrsonlist)
@@ -379,7 +379,7 @@ namespace SelvoNor
                 RectangleF rect7 = new RectangleF(365, (float)vpos, 100, (float)lineheight);
                 RectangleF rect9 = new RectangleF(475, (float)vpos, 125, (float)lineheight);
 
-                printFont = new Font(printFont.Name, 12, FontStyle.Regular);
+                using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 // Count, ID Number and Phone are right-aligned. Last Name and First Name are
                 // left-aligned.
                 ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont, Brushes.Black, rect1, strformatR);

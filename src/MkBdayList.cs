@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
@@ -139,9 +140,9 @@ namespace SelvoNor
                 if (DOB != "")
                 {
                     // Dates are normalised to MM/dd/yyyy, so both the grid text and the re-parse
-                    // below see one format. A DOB that DateTime.Parse cannot read throws here and
-                    // stops the whole list.
-                    DOB = DateTime.Parse(DOB).Date.ToString("MM/dd/yyyy");
+                    // below see one format, read month first whatever the regional setting. A DOB
+                    // that DateTime.Parse cannot read throws here and stops the whole list.
+                    DOB = DateTime.Parse(DOB, CultureInfo.InvariantCulture).Date.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
                 }
 
                 spouse = mbrarray[4,i];
@@ -154,7 +155,7 @@ namespace SelvoNor
 
                 if (DOB != "")
                 {
-                    bday = DateTime.Parse(DOB);
+                    bday = DateTime.Parse(DOB, CultureInfo.InvariantCulture);
                     // calmo is indexed 0 to 11, so Month - 1 is used. The month name found here
                     // must match srchkey exactly for the member to be listed.
                     mo = calmonth.calmo[bday.Month-1];
@@ -409,14 +410,14 @@ namespace SelvoNor
             {
                 y = topMargin + (count * printFont.GetHeight(ev.Graphics));
                 prtline = title[i];
-                printFont = new Font("Times New Roman", 12, FontStyle.Bold);
+                using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
                 lineHeight = printFont.GetHeight(ev.Graphics);
                 RectangleF titleFrame = new RectangleF(50, y, 750, lineHeight);
                 ev.Graphics.DrawString(prtline, printFont, Brushes.Black, titleFrame, strFormat);
                 count++;
             }
 
-            printFont = new Font("Times New Roman", 12, FontStyle.Regular);
+            using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Regular);
 
             // add a blank line
             count++;
@@ -455,7 +456,7 @@ namespace SelvoNor
                 RectangleF Frame8 = new RectangleF(875, y, 100, lineHeight);
 
 
-                printFont = new Font(printFont.Name, 12, FontStyle.Regular);
+                using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
                 ev.Graphics.DrawString(colheader[0, i], printFont, Brushes.Black, Frame0, strFormat);
                 ev.Graphics.DrawString(colheader[1, i], printFont, Brushes.Black, Frame1, strFormat);
@@ -468,9 +469,9 @@ namespace SelvoNor
                 count++;
             }
 
-            printFont = new Font(printFont.Name, 12, FontStyle.Regular);
+            using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
-            printFont = new Font("Times New Roman", 12, FontStyle.Regular);
+            using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Regular);
             // Rows print until the page is full or every listed member has printed. MbrCount is
             // never reset, so printing again from the same form would print nothing.
             while (count < linesPerPage && MbrCount < mbrsonlist)
@@ -498,7 +499,7 @@ namespace SelvoNor
                 RectangleF Frame7 = new RectangleF(780, y, 100, lineHeight);
                 RectangleF Frame8 = new RectangleF(890, y, 100, lineHeight);
 
-                printFont = new Font(printFont.Name, 12, FontStyle.Regular);
+                using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
                 ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont, Brushes.Black, Frame0, strFormatR);
                 ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, Frame1, strrightFormat);

@@ -414,8 +414,8 @@ namespace SelvoNor
             {
                 string likehead; 
                 // Without a letterhead, the post's name, number, address and phone are typed
-                // centered as a heading; the second address line is left out when empty.
-                if (cono.coaddr2 == "" || cono.coaddr1 == " ")
+                // centered as a heading; the second address line is left out when empty or blank.
+                if (string.IsNullOrWhiteSpace(cono.coaddr2))
                    likehead = cono.coname + " \r\nPost " + cono.postnum + "\r\n" + cono.coaddr1 + "\r\n" + cono.cocity + ", " + cono.costate + " " + cono.cozip + 
                        "\r\nTel: " + FmtTelNo.formatnum(cono.cotelno1);
                 else
@@ -642,14 +642,14 @@ namespace SelvoNor
             {
                 yPos = topMargin + (count * printFont.GetHeight(ev.Graphics));
                 line = title[index];
-                printFont = new Font("Times New Roman", 12, FontStyle.Bold);
+                using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
                 fontheight = printFont.GetHeight(ev.Graphics);
                 RectangleF rect = new RectangleF(50, (float)yPos, 750, fontheight);
                 ev.Graphics.DrawString(line, printFont, Brushes.Black, rect, centerlin);
                 count++;
             }
 
-            printFont = new Font("Times New Roman", 11, FontStyle.Regular);
+            using (printFont) printFont = new Font("Times New Roman", 11, FontStyle.Regular);
             pagenumstr = "Page Number -" + pageno.ToString() + "-";
             yPos = topMargin + (count * printFont.GetHeight(ev.Graphics));
             fontheight = printFont.GetHeight(ev.Graphics);
@@ -658,7 +658,7 @@ namespace SelvoNor
             count++;
 
             // set up column headers
-            printFont = new Font("Times New Roman", 11, FontStyle.Regular);
+            using (printFont) printFont = new Font("Times New Roman", 11, FontStyle.Regular);
 
             for (int index = 0; index < 2; index++)
             {
@@ -685,7 +685,7 @@ namespace SelvoNor
                 RectangleF crect8 = new RectangleF(711, (float)yPos, 95, fontheight);
                 RectangleF crect9 = new RectangleF(810, (float)yPos, 210, fontheight);
 
-                printFont = new Font(printFont.Name, 11, FontStyle.Regular);
+                using (printFont) printFont = new Font(printFont.Name, 11, FontStyle.Regular);
 
                 ev.Graphics.DrawString(colheader[0, index], printFont, Brushes.Black, crect1, centerlin);
                 ev.Graphics.DrawString(colheader[1, index], printFont, Brushes.Black, crect2, centerlin);
@@ -699,10 +699,10 @@ namespace SelvoNor
                 count++;
             }
 
-            printFont = new Font(printFont.Name, 11, FontStyle.Regular);
+            using (printFont) printFont = new Font(printFont.Name, 11, FontStyle.Regular);
             count++;
 
-            printFont = new Font("Times New Roman", 11, FontStyle.Regular);
+            using (printFont) printFont = new Font("Times New Roman", 11, FontStyle.Regular);
 
             // Stops two lines before the bottom margin so the last row never crosses it.
             for (; (count < linesPerPage - 2) && (MbrCount < mbrsonlist); )
@@ -732,7 +732,7 @@ namespace SelvoNor
                 RectangleF crect8 = new RectangleF(711, (float)yPos, 95, fontheight);
                 RectangleF crect9 = new RectangleF(810, (float)yPos, 240, fontheight);
 
-                printFont = new Font(printFont.Name, 11, FontStyle.Regular);
+                using (printFont) printFont = new Font(printFont.Name, 11, FontStyle.Regular);
                 // Address 1 and address 2 share one column, separated by three spaces.
                 string linetext = (prtmbrarray[3,MbrCount] + "   " + prtmbrarray[4,MbrCount]).ToString();
                 ev.Graphics.DrawString(prtmbrarray[0,MbrCount], printFont, Brushes.Black, crect1, rhtln_lft);

@@ -75,7 +75,7 @@ namespace SelvoNor {
       }
       if (progkey == "PRGDROPS") {
         this.Text = "Remove Inactive Members";
-        mbrgridview.Columns[5].HeaderText = "Date of Death";
+        mbrgridview.Columns[5].HeaderText = "Date Dropped";
         prtbtn.Visible = false;
         label1.Visible = true;
         execbtn.Visible = true;
@@ -101,20 +101,23 @@ namespace SelvoNor {
         cmdstr = $"SELECT mbridnum, lastname, firstname, mbrdelta, deltadate, deathdate, MI FROM membertbl WHERE mbrdelta != 'DECEASED' AND inactive = TRUE ORDER BY lastname;";
         cmd = new NpgsqlCommand(cmdstr, conn);
         rdr = cmd.ExecuteReader();
-        // fetch all records
+        // fetch all records; a read that throws still closes the reader
+        try {
         while (rdr.Read()) {
-          // GetString throws on a NULL column, so every listed row must have all seven fields
-          // filled.
+          // GetString throws on a NULL column, so every listed row must have these fields filled;
+          // a resigned or dropped member has no date of death, and a NULL one reads as empty.
           mbrarray[0, mbrslisted] = rdr.GetInt32(0).ToString();
           mbrarray[1, mbrslisted] = rdr.GetString(1);
           mbrarray[2, mbrslisted] = rdr.GetString(2);
           mbrarray[3, mbrslisted] = rdr.GetString(3);
           mbrarray[4, mbrslisted] = rdr.GetString(4);
-          mbrarray[5, mbrslisted] = rdr.GetString(5);
+          mbrarray[5, mbrslisted] = rdr.GetValue(5).ToString();
           mbrarray[6, mbrslisted] = rdr.GetString(6);
           mbrslisted += 1;
         }
+        } finally {
         rdr.Close();
+        }
         listarray = new string[8];
         listarray[0] = "";
         for (i = 0; i < mbrslisted; i++) {  //dont chg
@@ -148,7 +151,8 @@ namespace SelvoNor {
         cmdstr = $"SELECT mbridnum, lastname, firstname, mbrdelta, deltadate, deathdate, MI FROM membertbl  WHERE mbrdelta = 'DECEASED' AND inactive = TRUE ORDER BY lastname;";
         cmd = new NpgsqlCommand(cmdstr, conn);
         rdr = cmd.ExecuteReader();
-        // fetch all records
+        // fetch all records; a read that throws still closes the reader
+        try {
         while (rdr.Read()) {
           mbrarray[0, mbrslisted] = rdr.GetInt32(0).ToString();
           mbrarray[1, mbrslisted] = rdr.GetString(1);
@@ -159,7 +163,9 @@ namespace SelvoNor {
           mbrarray[6, mbrslisted] = rdr.GetString(6);
           mbrslisted += 1;
         }
+        } finally {
         rdr.Close();
+        }
         listarray = new string[8];
         listarray[0] = "";
         for (i = 0; i < mbrslisted; i++) {  //dont chg
@@ -291,7 +297,7 @@ namespace SelvoNor {
         yPos = topMargin + (hctr * printFont.GetHeight(ev.Graphics));
         text = title[j];
         // The titles are drawn bold and centred across a 750-wide band starting at x = 50.
-        printFont = new Font("Times New Roman", 12, FontStyle.Bold);
+        using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
         float Ht = printFont.GetHeight(ev.Graphics);
         RectangleF RecF = new RectangleF(50, yPos, 750, Ht);
         ev.Graphics.DrawString(text, printFont, Brushes.Black, RecF, center);
@@ -299,7 +305,7 @@ namespace SelvoNor {
 
       }
 
-      printFont = new Font("Times New Roman", 12, FontStyle.Regular);
+      using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Regular);
 
       hctr++;
       pagenumstr = "Page Number -" + pageno.ToString() + "-";
@@ -330,7 +336,7 @@ namespace SelvoNor {
         RectangleF R6ec = new RectangleF(580, yPos, 120, Heit);
         // Column header rectangles line up with the detail rectangles below so headings sit over
         // their data. Numbers are right-aligned and names left-aligned.
-        printFont = new Font(printFont.Name, 12, FontStyle.Regular);
+        using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
         ev.Graphics.DrawString(colheader[0, j], printFont, Brushes.Black, R1ec, center);
         ev.Graphics.DrawString(colheader[1, j], printFont, Brushes.Black, R2ec, center);
         ev.Graphics.DrawString(colheader[2, j], printFont, Brushes.Black, R3ec, center);
@@ -341,9 +347,9 @@ namespace SelvoNor {
       } // for j
 
 
-      printFont = new Font(printFont.Name, 12, FontStyle.Regular);
+      using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
-      printFont = new Font("Times New Roman", 12, FontStyle.Regular); // dtl data
+      using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Regular); // dtl data
       // MbrCount and pageno are fields, so they carry over between PrintPage calls. Each call
       // resumes at the first member not yet printed.
       while (hctr < linesPerPage && MbrCount < mbrsonlist) {
@@ -361,7 +367,7 @@ namespace SelvoNor {
         RectangleF R4 = new RectangleF(350, yPos, 110, Heit);
         RectangleF R5 = new RectangleF(460, yPos, 100, Heit);
         RectangleF R6 = new RectangleF(570, yPos, 120, Heit);
-        printFont = new Font(printFont.Name, 12, FontStyle.Regular);
+        using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
         ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont, Brushes.Black, R1, right);
         ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, R2, right);
         ev.Graphics.DrawString(prtmbrarray[2, MbrCount], printFont, Brushes.Black, R3, left);

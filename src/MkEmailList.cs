@@ -76,6 +76,8 @@ namespace SelvoNor
             // GetString and GetInt32 throw on a database NULL, so each selected column must hold a
             // value for every matching row.
             rdr = cmd.ExecuteReader();
+            try
+            {
             while (rdr.Read())
             {
                 mbrarray[0, mbrslisted] = rdr.GetString(0); // firstnane
@@ -89,9 +91,13 @@ namespace SelvoNor
                 mbrarray[7, mbrslisted] = rdr.GetString(7);  //altphone
                 mbrslisted++;
             }
-            // The reader is closed before the loop below so the shared connection is free for
-            // other commands.
+            }
+            finally
+            {
+            // The reader is closed before the loop below, and when a read throws, so the shared
+            // connection is free for other commands.
             rdr.Close();
+            }
 
             int x = 0;
             int MBR = 0;

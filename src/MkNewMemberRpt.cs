@@ -22,7 +22,7 @@ namespace SelvoNor
             AddColumn("Recruiter", 120);
             var joined = Query("SELECT mbridnum, fullname, street, addr2, city, state, zip, phone, datejoined, mbrDelta, recruiter " +
                 "FROM membertbl WHERE inactive = FALSE AND datejoined != '' AND datejoined != 'N/A' ORDER BY lastname, firstname;")
-                .Where(r => InRange((string)r[8])).OrderBy(r => DateTime.Parse((string)r[8])).ToList();
+                .Where(r => InRange((string)r[8])).OrderBy(r => DateTime.Parse((string)r[8], System.Globalization.CultureInfo.InvariantCulture)).ToList();
             int count = 0;
             foreach (object[] r in joined)
             {

@@ -109,6 +109,9 @@ namespace SelvoNor
             // The reader is a static field shared by the class. It must be closed before this
             // connection runs another command.
             rdr = cmd.ExecuteReader();
+            // A read that throws still closes the reader.
+            try
+            {
             while (rdr.Read() == true)
             {
                 // The field indexes follow the SELECT column order. Only mbridnum is read as an
@@ -123,7 +126,11 @@ namespace SelvoNor
                 mbrarray[7, mbrslisted] = rdr.GetString(7);//MI            
                 mbrslisted++;
             }
+            }
+            finally
+            {
             rdr.Close();
+            }
             gridarray = new string[9];
             listarray = new string[8];
             listarray[0] = "";
@@ -227,6 +234,8 @@ namespace SelvoNor
                 {
                     MessageBox.Show("The only selection you made has an Email ddress of " + '"' + "NONE" +
                     '"' + ".\nYou can not send Email to persons with no Email address.");
+                    // Nothing was sent, so SELECT ALL selects every row again.
+                    selectedRowCount = 0;
                 }
                 else
                 {

@@ -36,7 +36,7 @@ namespace SelvoNor
             if (KeyWord == "TOT")
                 cmd = new NpgsqlCommand("SELECT  COUNT(mbridnum)  FROM membertbl WHERE inactive = FALSE", MainMenu.conn);
             else if (KeyWord == "NEW")
-                cmd = new NpgsqlCommand("SELECT  COUNT(mbridnum)  FROM membertbl WHERE inactive = FALSE ", MainMenu.conn);
+                cmd = new NpgsqlCommand("SELECT  COUNT(mbridnum)  FROM membertbl WHERE NEWMBER = TRUE AND inactive = FALSE ", MainMenu.conn);
             else if (KeyWord == "ALL")
                 cmd = new NpgsqlCommand("SELECT  COUNT(mbridnum)  FROM membertbl", MainMenu.conn);
             else if (KeyWord == "CURRENT")
@@ -151,7 +151,9 @@ namespace SelvoNor
                 return null;
             }
 
-            // Read next member record data and display
+            // Read next member record data and display; a read that throws still closes the reader.
+            try
+            {
             while (rdr.Read())
             {
                 
@@ -248,7 +250,11 @@ namespace SelvoNor
                 i = i + 1;
                 
             } 
+            }
+            finally
+            {
                 rdr.Close(); 
+            }
                 
                 // result still holds the answer to the last prompt. If every row was answered No,
                 // nothing is returned.

@@ -65,7 +65,7 @@ namespace SelvoNor
         protected bool InRange(string date)
         {
             DateTime dt;
-            return DateTime.TryParse(date, out dt) && InRange(dt);
+            return DateTime.TryParse(date, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dt) && InRange(dt);
         }
 
         protected void AddColumn(string header, int width)

@@ -172,6 +172,8 @@ namespace SelvoNor
 				this.Close();
 			} 
 			pt.Reset();
+			pt.Dispose();
+			pd.Dispose();
 			this.Close();
 		}
 		#endregion
@@ -207,7 +209,7 @@ namespace SelvoNor
 			{
 				yPosn = topMargin + (_lineno * printFont.GetHeight(ev.Graphics));
 				line = title[i];
-				printFont = new Font("Times New Roman", 12, FontStyle.Bold);
+				using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
 				float _height = printFont.GetHeight(ev.Graphics);
 				RectangleF layoutRect = new RectangleF(50, (float)yPosn, 750, _height);
 				// Print each line of title.
@@ -215,7 +217,7 @@ namespace SelvoNor
 				_lineno++;
 			}
 			// Print page number.
-			printFont = new Font("Times New Roman", 12, FontStyle.Regular);
+			using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Regular);
 			_lineno++;
 			pagenumstr = "Page Number -" + pageno.ToString() + "-";
 			yPosn = topMargin + (_lineno * printFont.GetHeight(ev.Graphics));
@@ -230,7 +232,7 @@ namespace SelvoNor
 			// loop thru header
 			for (int i = 0; i < 2; i++)
 			{
-				printFont = new Font("Times New Roman", 12, FontStyle.Bold);
+				using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
 				yPosn = topMargin + (_lineno * printFont.GetHeight(ev.Graphics));
 				float _height = printFont.GetHeight(ev.Graphics);
 				RectangleF _layoutRect1 = new RectangleF(250, (float)yPosn, 200, _height);  
@@ -240,10 +242,10 @@ namespace SelvoNor
                 _lineno++;
 			}
 
-			printFont = new Font(printFont.Name, 12, FontStyle.Regular); 
+			using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular); 
 			_lineno++;
 
-			printFont = new Font("Times New Roman", 12, FontStyle.Regular);
+			using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Regular);
 
 			// now print body of report
 			while ( (_lineno < linesPerPage) && (MbrCount < mbrsonlist)) 
@@ -252,7 +254,7 @@ namespace SelvoNor
 				float _height = printFont.GetHeight(ev.Graphics);
 				RectangleF _layoutRect1 = new RectangleF(250, (float)yPosn, 200, _height);
                 RectangleF _layoutRect2 = new RectangleF(460, (float)yPosn, 85, _height);
-				printFont = new Font(printFont.Name, 12, FontStyle.Regular);
+				using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 // Names are right-aligned so they end beside the count column, which starts at x
                 // 460.
                 ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont, Brushes.Black, _layoutRect1, rf);

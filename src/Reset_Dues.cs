@@ -206,7 +206,8 @@ namespace SelvoNor
                     postinfo[30] = cono.serialnum;
                     postinfo[31] = cono.emaillimit;
 
-                    FileStream fs = new FileStream(path.cofilepath, FileMode.OpenOrCreate);
+                    // Create empties a longer file left from before, so no old bytes follow.
+                    FileStream fs = new FileStream(path.cofilepath, FileMode.Create);
                     BinaryWriter w = new BinaryWriter(fs);
                     // Each string goes out length-prefixed, one after another, so reading the file
                     // back depends on this exact index order.

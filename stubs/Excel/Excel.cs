@@ -47,7 +47,19 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly Dictionary<Tuple<int, int>, object> values = new Dictionary<Tuple<int, int>, object>();
         private string file;
 
-        public string Name { get; set; } = "Sheet1";
+        private string name = "Sheet1";
+
+        /// <summary>As in Excel, a sheet name longer than 31 characters is refused.</summary>
+        public string Name
+        {
+            get { return name; }
+            set
+            {
+                if (value.Length > 31)
+                    throw new ArgumentException("A sheet name holds at most 31 characters: " + value);
+                name = value;
+            }
+        }
         public XlEnableSelection EnableSelection { get; set; }
         public Range Cells { get { return new Range(this, 1, 1, 0, 0); } }
         public Range Columns { get { return Cells; } }

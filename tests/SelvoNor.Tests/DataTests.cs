@@ -27,10 +27,14 @@ namespace SelvoNor.Tests
         {
             Member(1, "A", "A", "phone", "(703) 555.0101", "altphone", "5550102");
             Member(2, "B", "B", "phone", "", "altphone", "7035550103");
-            new FmtAllPhones().FixNums();
+            FmtAllPhones fmt = new FmtAllPhones();
+            fmt.FixNums();
             Assert.Equal("703-555-0101", Value(1, "phone"));
             Assert.Equal("555-0102", Value(1, "altphone"));
             Assert.Equal("7035550103", Value(2, "altphone"));
+            Exec("UPDATE membertbl SET phone = '(703) 555 0199' WHERE mbridnum = 1");
+            fmt.FixNums();
+            Assert.Equal("703-555-0199", Value(1, "phone"));
         }
 
         [Fact]
@@ -56,6 +60,8 @@ namespace SelvoNor.Tests
             Member(2, "Baker", "Bob", "datejoined", "01/05/2027", "mbrDelta", "NEWMBR");
             Member(3, "Carr", "Cy", "datejoined", "N/A");
             Member(4, "Dunn", "Di", "datejoined", "03/06/2027", "mbrDelta", "XFERIN", "inactive", true);
+            foreach (int i in Enumerable.Range(10, 12))
+                Member(i, "Older" + i, "Ola", "datejoined", "01/05/2020");
             DateTime start = new DateTime(2027, 3, 1), end = new DateTime(2027, 3, 31);
             new Export2XL().setupXL("NEW", start, end, end - start.AddDays(-1));
             string[] sheet = Sheet("New Member Worksheet");
@@ -83,10 +89,10 @@ namespace SelvoNor.Tests
         [Fact]
         public void CountMembersByCategory()
         {
-            Member(1, "A", "A", "service", "Navy", "era", "Korea", "gender", "Female", "duesstatus", "CURRENT");
+            Member(1, "A", "A", "service", "Navy", "era", "Korea", "gender", "Female", "duesstatus", "CURRENT", "NEWMBER", true);
             Member(2, "B", "B", "service", "Navy", "duesstatus", "UNPAID");
             Member(0, "C", "C", "service", "Navy");
-            Member(3, "D", "D", "service", "Navy", "inactive", true);
+            Member(3, "D", "D", "service", "Navy", "inactive", true, "NEWMBER", true);
             Assert.Equal(3, MyDB.CountMembers("TOT"));
             Assert.Equal(4, MyDB.CountMembers("ALL"));
             Assert.Equal(3, MyDB.CountMembers("NAVY"));
@@ -96,6 +102,7 @@ namespace SelvoNor.Tests
             Assert.Equal(1, MyDB.CountMembers("UNPAID"));
             Assert.Equal(1, MyDB.CountMembers("NONUM"));
             Assert.Equal(1, MyDB.CountMembers("INACT"));
+            Assert.Equal(1, MyDB.CountMembers("NEW"));
         }
 
         [Fact]
@@ -108,6 +115,31 @@ namespace SelvoNor.Tests
             Assert.Null(CalcLatePay.CalcDaysLate("UNPAID", "2027"));
             Assert.Null(CalcLatePay.CalcDaysLate("NEW MBR", "2027"));
             Assert.Null(CalcLatePay.CalcDaysLate("", "2027"));
+            InCulture("en-GB", () => Assert.Equal("198", CalcLatePay.CalcDaysLate("01-15", "2027")));
+        }
+
+        [Fact]
+        public void NullColumnsOfAnOlderTable()
+        {
+            WithNullColumns(() =>
+            {
+                Member(1, "A", "A", "phone", DBNull.Value, "altphone", DBNull.Value);
+                Member(2, "B", "B", "phone", "(703) 555.0101");
+                new FmtAllPhones().FixNums();
+                Assert.Equal("703-555-0101", Value(2, "phone"));
+                Member(3, "C", "C", "inactive", true, "mbrDelta", "RESIGN", "deathdate", DBNull.Value);
+                Assert.Equal("3", Ui.Rows(Ui.Find<System.Windows.Forms.DataGridView>(new MkDropedMbrsList("RESIGN"), "mbrgridview")).Single()[1]);
+
+                // A read that throws leaves the shared connection free for the next command.
+                Exec("UPDATE membertbl SET MI = NULL WHERE mbridnum = 3");
+                Assert.ThrowsAny<Exception>(() => new MkDropedMbrsList("RESIGN"));
+                Assert.Equal(3, MyDB.CountMembers("ALL"));
+                Member(4, "D", "D", "email", "d@example.org", "MI", DBNull.Value, "comments", DBNull.Value);
+                Assert.ThrowsAny<Exception>(() => new MkEmailList("CONTACTS"));
+                Assert.Equal(4, MyDB.CountMembers("ALL"));
+                Assert.ThrowsAny<Exception>(() => MyDB.GetMbrData("4", "mbridnum", "LISTFIND"));
+                Assert.Equal(4, MyDB.CountMembers("ALL"));
+            }, "phone", "altphone", "deathdate", "MI", "comments");
         }
     }
 }

@@ -137,6 +137,17 @@ namespace SelvoNor.Tests
         }
 
         [Fact]
+        public void RefusedPacketIsNotCountedAsSent()
+        {
+            Member(1, "Able", "Ann", "email", "ann@example.org");
+            // Nothing listens on this loopback address.
+            cono.coSMTP = "127.0.0.2";
+            string summary = Send(new MkEmailList("CONTACTS"), "memberGridView", new[] { 0 }, false, null);
+            Assert.Contains("PACKET 1 NOT SENT", summary);
+            Assert.Contains("Sent To 0 Member", summary);
+        }
+
+        [Fact]
         public void SendNeedsSubjectAndMessage()
         {
             EmailCreate ec = new EmailCreate(1, new[] { "a@example.org" });

@@ -25,6 +25,40 @@ namespace SelvoNor.Tests
         }
 
         [Fact]
+        public void MissingDataPrintsEveryMemberAfterAnEdit()
+        {
+            foreach (int i in Enumerable.Range(1, 80))
+                Member(i, "Name" + i, "First", "email", "");
+            MissingData md = new MissingData("EMAIL");
+            md.Show();
+            Ui.Run(() => Ui.Raise(Ui.Find<DataGridView>(md, "dataGridView1"), "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0)),
+                Ui.On<MemberMaint>(m => m.Close()));
+            DateTime before = DateTime.Now.AddSeconds(-1);
+            Ui.Run(() => Ui.ClickButton(md, "prtbtn"), Ui.Click("OK"));
+            Assert.Equal(2, PrintedPages(before));
+        }
+
+        // The pages of the PDF printed after since; its text is lost under Mono (README).
+        private static int PrintedPages(DateTime since)
+        {
+            string pdfdir = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
+            for (int i = 0; i < 100; i++, System.Threading.Thread.Sleep(200))
+            {
+                string pdf = new[] { pdfdir, "/root/PDF" }.Distinct().Where(Directory.Exists).SelectMany(d => Directory.GetFiles(d, "*.pdf"))
+                    .FirstOrDefault(f => File.GetLastWriteTime(f) > since);
+                if (pdf == null)
+                    continue;
+                System.Threading.Thread.Sleep(500);
+                System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdfinfo", "\"" + pdf + "\"")
+                    { UseShellExecute = false, RedirectStandardOutput = true });
+                string info = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return int.Parse(System.Text.RegularExpressions.Regex.Match(info, @"Pages: *(\d+)").Groups[1].Value);
+            }
+            return 0;
+        }
+
+        [Fact]
         public void MissingDataWithNothingMissingShowsPlaceholder()
         {
             Member(1, "Able", "Ann", "photofiled", true);
@@ -43,6 +77,7 @@ namespace SelvoNor.Tests
             MkBdayList bl = new MkBdayList("March");
             Assert.Equal(new[] { "03/02/1960", "03/20/1950" }, Column(bl, "memberGridView", 5));
             Assert.Equal(new[] { "NONE", "NONE" }, Column(bl, "memberGridView", 8));
+            InCulture("en-GB", () => Assert.Equal(new[] { "03/02/1960", "03/20/1950" }, Column(new MkBdayList("March"), "memberGridView", 5)));
         }
 
         [Fact]

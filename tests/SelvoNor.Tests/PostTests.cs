@@ -19,6 +19,7 @@ namespace SelvoNor.Tests
             cono.serialnum = "S-1";
             cono.emaillimit = "25";
             cono.colastxmitalnum = "9";
+            File.WriteAllText(path.cofilepath, new string('x', 4000));
             Member(1, "Able", "Ann", "duesstatus", "CURRENT", "PdDate", "08-15", "Yrsmbr", "4", "mbrDelta", "NEWMBR", "NEWMBER", true, "recruiter", "Sam");
             Member(2, "Baker", "Bob", "duesstatus", "CURRENT", "PdDate", "09-01", "Yrsmbr", "1", "mbrDelta", "XFERIN", "NEWMBER", true);
             Member(3, "Carr", "Cy", "inactive", true, "mbrDelta", "DECEASED", "Yrsmbr", "10");
@@ -55,6 +56,7 @@ namespace SelvoNor.Tests
             Assert.Equal("Pat", cono.rptmaker);
             Assert.Equal("S-1", cono.serialnum);
             Assert.Equal("25", cono.emaillimit);
+            Assert.True(new FileInfo(path.cofilepath).Length < 4000);
         }
 
         [Fact]

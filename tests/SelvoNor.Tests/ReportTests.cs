@@ -132,6 +132,36 @@ namespace SelvoNor.Tests
             Ui.Raise(cal, "OnDateSelected", new DateRangeEventArgs(day, day));
         }
 
+        // Dates typed in the regional setting's form; Enter presses GO without leaving the box.
+        private static string TypedRange(string from, string through, bool leave)
+        {
+            GetDateRange gd = new GetDateRange("NEWMBRRPT");
+            gd.Show();
+            foreach (var box in new[] { Tuple.Create("startdatebox", from), Tuple.Create("enddatebox", through) })
+            {
+                TextBox tb = Ui.Find<TextBox>(gd, box.Item1);
+                tb.Text = box.Item2;
+                if (leave)
+                    Ui.Raise(tb, "OnLeave", EventArgs.Empty);
+            }
+            string seen = null;
+            Ui.Run(() => Ui.ClickButton(gd, "gobtn"), Ui.On<MkNewMemberRpt>(r =>
+            {
+                seen = Ui.Find<Label>(r, "label1").Text + "|" + string.Join(",", Grid(r).Select(x => x[1]));
+                r.Close();
+            }));
+            return seen;
+        }
+
+        [Fact]
+        public void TypedDatesOpenTheirRange()
+        {
+            Member(1, "A", "A", "datejoined", "02/10/2027");
+            Member(2, "B", "B", "datejoined", "03/02/2027");
+            Assert.EndsWith("From 02/01/2027 Through 02/28/2027, 28 Days.|1", TypedRange("02/01/2027", "02/28/2027", false));
+            InCulture("en-GB", () => Assert.EndsWith("From 03/01/2027 Through 03/31/2027, 31 Days.|2", TypedRange("01/03/2027", "31/03/2027", true)));
+        }
+
         [Fact]
         public void DateRangeFromCalendarOpensReport()
         {

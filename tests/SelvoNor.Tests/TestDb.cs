@@ -84,6 +84,41 @@ namespace SelvoNor.Tests
                 string.Join(", ", cols.Select((c, i) => "@p" + i))), vals.ToArray());
         }
 
+        /// <summary>Runs body with these columns taking NULL, as in a table made before they were
+        /// NOT NULL. A reader body left open goes with the connection, which is opened again.</summary>
+        public static void WithNullColumns(Action body, params string[] columns)
+        {
+            foreach (string c in columns)
+                Exec("ALTER TABLE membertbl ALTER COLUMN " + c + " DROP NOT NULL");
+            try
+            {
+                body();
+            }
+            finally
+            {
+                MainMenu.conn.Close();
+                MainMenu.conn.Open();
+                Exec("DELETE FROM membertbl");
+                foreach (string c in columns)
+                    Exec("ALTER TABLE membertbl ALTER COLUMN " + c + " SET NOT NULL");
+            }
+        }
+
+        /// <summary>Runs body under a regional setting, such as en-GB's day-first dates.</summary>
+        public static void InCulture(string name, Action body)
+        {
+            System.Globalization.CultureInfo was = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(name);
+            try
+            {
+                body();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = was;
+            }
+        }
+
         public static object Value(int id, string column)
         {
             using (NpgsqlCommand cmd = new NpgsqlCommand("SELECT " + column + " FROM membertbl WHERE mbridnum = @id", MainMenu.conn))
