@@ -72,8 +72,8 @@ namespace SelvoNor
             {
                 zip = (mbrarray[0, x]);
                 // Adds only one zero, so "2123" becomes "02123" but "123" becomes "0123"; entries
-                // of five or more characters are written back unchanged.
-                if (zip.Length < 5)
+                // of five or more characters, and a member with no zip, are written back unchanged.
+                if (zip != "" && zip.Length < 5)
                     zip = '0' + zip;
                 mbridnum = (mbrarray[1, x]);
 

@@ -17,9 +17,11 @@ namespace SelvoNor.Tests
         {
             Member(1, "A", "A", "zip", "2123");
             Member(2, "B", "B", "zip", "22150", "inactive", true);
+            Member(3, "C", "C", "zip", "");
             new FixZipCode().FixZips();
             Assert.Equal("02123", Value(1, "zip"));
             Assert.Equal("22150", Value(2, "zip"));
+            Assert.Equal("", Value(3, "zip"));
         }
 
         [Fact]

@@ -163,6 +163,19 @@ namespace SelvoNor.Tests
         }
 
         [Fact]
+        public void CancelledDialogLeavesNoReportForTheNext()
+        {
+            GetDateRange first = new GetDateRange("NEWMBRRPT");
+            first.Show();
+            Ui.ClickButton(first, "canclbtn");
+            GetDateRange gd = new GetDateRange("RECRUITER");
+            gd.Show();
+            Ui.Find<TextBox>(gd, "startdatebox").Text = "03/01/2027";
+            Ui.Find<TextBox>(gd, "enddatebox").Text = "03/31/2027";
+            Ui.Run(() => Ui.ClickButton(gd, "gobtn"), Ui.On<RecruiterSummary>(r => r.Close()));
+        }
+
+        [Fact]
         public void DateRangeFromCalendarOpensReport()
         {
             Member(1, "A", "A", "datejoined", "03/02/2027");
