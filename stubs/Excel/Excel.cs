@@ -1,7 +1,8 @@
 // Stand-in for Microsoft Office's Excel object model, which cannot be had here. It holds only the
 // members that Export2XL calls. A sheet keeps the values written into its cells, and each time a
 // whole range is worked on (AutoFormat, AutoFit, Replace) it saves itself as a CSV file named after
-// the sheet in the working folder, so an export can be read. Formatting calls do nothing.
+// the sheet in the working folder, so an export can be read. Formatting calls do nothing; a sheet
+// name over 31 characters is refused, as Excel refuses it.
 using System;
 using System.Collections.Generic;
 using System.IO;
