@@ -143,13 +143,14 @@ namespace SelvoNor
             SmtpServer.Dispose();
             if (failure == null)
                 mailed += totemails;
+            string outcome = failure == null ? " SENT TO - " : " NOT SENT (" + failure + ") TO - ";
             if (EmailCreate.ShowAdr == false)
             {
-                richTextBox1.Text = richTextBox1.Text + "\nPACKET " + pkts2send + (failure == null ? " SENT TO - " : " NOT SENT (" + failure + ") TO - ") + addrpacket + "\n";
+                richTextBox1.Text = richTextBox1.Text + "\nPACKET " + pkts2send + outcome + addrpacket + "\n";
             }
             else if (EmailCreate.ShowAdr == true)
             {
-                richTextBox1.Text = richTextBox1.Text + "\nPACKET " + pkts2send + (failure == null ? " SENT TO - " : " NOT SENT (" + failure + ") TO - ") + addrpacket + "\n";
+                richTextBox1.Text = richTextBox1.Text + "\nPACKET " + pkts2send + outcome + addrpacket + "\n";
             }
 
             if (EmailCreate.attachmt != "")

@@ -35,27 +35,7 @@ namespace SelvoNor.Tests
                 Ui.On<MemberMaint>(m => m.Close()));
             DateTime before = DateTime.Now.AddSeconds(-1);
             Ui.Run(() => Ui.ClickButton(md, "prtbtn"), Ui.Click("OK"));
-            Assert.Equal(2, PrintedPages(before));
-        }
-
-        // The pages of the PDF printed after since; its text is lost under Mono (README).
-        private static int PrintedPages(DateTime since)
-        {
-            string pdfdir = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
-            for (int i = 0; i < 100; i++, System.Threading.Thread.Sleep(200))
-            {
-                string pdf = new[] { pdfdir, "/root/PDF" }.Distinct().Where(Directory.Exists).SelectMany(d => Directory.GetFiles(d, "*.pdf"))
-                    .FirstOrDefault(f => File.GetLastWriteTime(f) > since);
-                if (pdf == null)
-                    continue;
-                System.Threading.Thread.Sleep(500);
-                System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdfinfo", "\"" + pdf + "\"")
-                    { UseShellExecute = false, RedirectStandardOutput = true });
-                string info = p.StandardOutput.ReadToEnd();
-                p.WaitForExit();
-                return int.Parse(System.Text.RegularExpressions.Regex.Match(info, @"Pages: *(\d+)").Groups[1].Value);
-            }
-            return 0;
+            Assert.Equal(2, Ui.PrintedPages(before));
         }
 
         [Fact]

@@ -126,22 +126,49 @@ namespace SelvoNor.Tests
         /// mark; null when none comes within 20 seconds.</summary>
         public static string Printed(DateTime since, string mark)
         {
-            // cups-pdf writes into the home folder of the user the job belongs to.
-            string[] pdfdirs = { System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF"), "/root/PDF" };
             for (int i = 0; i < 100; i++, System.Threading.Thread.Sleep(200))
             {
-                foreach (string pdf in pdfdirs.Distinct().Where(System.IO.Directory.Exists).SelectMany(d => System.IO.Directory.GetFiles(d, "*.pdf"))
-                    .Where(f => System.IO.File.GetLastWriteTime(f) > since))
+                foreach (string pdf in PdfsSince(since))
                 {
-                    System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext",
-                        "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                    string text = p.StandardOutput.ReadToEnd();
-                    p.WaitForExit();
+                    string text = Tool("pdftotext", "-layout \"" + pdf + "\" -");
                     if (text.Contains(mark))
                         return text;
                 }
             }
             return null;
+        }
+
+        /// <summary>The pages of the PDF printed after since (0 when none comes within 20
+        /// seconds), for reports whose text is lost under Mono (README).</summary>
+        public static int PrintedPages(DateTime since)
+        {
+            for (int i = 0; i < 100; i++, System.Threading.Thread.Sleep(200))
+            {
+                string pdf = PdfsSince(since).FirstOrDefault();
+                if (pdf == null)
+                    continue;
+                System.Threading.Thread.Sleep(500);
+                return int.Parse(System.Text.RegularExpressions.Regex.Match(Tool("pdfinfo", "\"" + pdf + "\""), @"Pages: *(\d+)").Groups[1].Value);
+            }
+            return 0;
+        }
+
+        // The PDFs written after since; cups-pdf writes into the home folder of the user the job
+        // belongs to.
+        private static IEnumerable<string> PdfsSince(DateTime since)
+        {
+            string[] pdfdirs = { System.IO.Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF"), "/root/PDF" };
+            return pdfdirs.Distinct().Where(System.IO.Directory.Exists).SelectMany(d => System.IO.Directory.GetFiles(d, "*.pdf"))
+                .Where(f => System.IO.File.GetLastWriteTime(f) > since);
+        }
+
+        private static string Tool(string name, string args)
+        {
+            System.Diagnostics.Process p = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(name, args)
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            string output = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return output;
         }
 
         public static void ClickButton(Control form, string name)
