@@ -223,7 +223,7 @@ namespace SelvoNor
                     totemails = a;
                     addrs_packet[k] = strTo.ToString();
 
-                    SendingSummary(addrs_packet[k].ToString());
+                    SendingSummary(addrs_packet[k]);
 
                 }
                 finally

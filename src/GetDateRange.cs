@@ -25,7 +25,7 @@ namespace SelvoNor
         {
             InitializeComponent();
             progkey = key;
-            label1.Text = String.Format("Select the RANGE of dates.");
+            label1.Text = "Select the RANGE of dates.";
             AcceptButton = gobtn;
             CancelButton = canclbtn;
             startdatebox.BackColor = System.Drawing.SystemColors.Window;

@@ -33,7 +33,7 @@ namespace SelvoNor
             // A Bitmap loaded from a file keeps that file locked until disposed. A missing or
             // unreadable file throws here and the window never opens.
             MyImage = new Bitmap(pic);
-            Mbr214Box.Image = (Image)MyImage;
+            Mbr214Box.Image = MyImage;
         }
 
         private void clsbtn_Click(object sender, EventArgs e)

@@ -44,7 +44,7 @@ namespace SelvoNor
 			// GDI+ keeps the image file locked while this Bitmap lives. The constructor throws if
 			// the path is missing or the file is not an image.
 			MyImage = new System.Drawing.Bitmap(pic);
-			this.MbrPicBox.Image = (System.Drawing.Image) MyImage;
+			this.MbrPicBox.Image = MyImage;
 		}
 		#endregion
 

@@ -171,14 +171,14 @@ namespace SelvoNor
                     }
                 }
             }
-            if (n >= 0) label2.Text = string.Format("Total Members with Missing {0} in Member Database. = {1} ", progkey, n.ToString());
+            if (n >= 0) label2.Text = string.Format("Total Members with Missing {0} in Member Database. = {1} ", progkey, n);
             if (oldkey == "NEWMEMNUM")
             {
                 // For NEWMEMNUM the heading and total are replaced and the Count column is hidden.
                 // Hiding Count also hides the "0" placeholder marker from view.
                 label1.Text = "                 Members WITHOUT Permanent ID Numbers";
                 dataGridView1.Columns[0].Visible = false;
-                label2.Text = string.Format("Total Members WITHOUT permanent ID Number is {0}.", n.ToString());
+                label2.Text = string.Format("Total Members WITHOUT permanent ID Number is {0}.", n);
             }
         }
 
@@ -259,7 +259,7 @@ namespace SelvoNor
                 // is not attached to this PrintDocument.
                 pd.DefaultPageSettings.Landscape = false;
                 pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
-                pd.PrinterSettings.Copies = (short)pdg.PrinterSettings.Copies;
+                pd.PrinterSettings.Copies = pdg.PrinterSettings.Copies;
                 pd.PrinterSettings.PrinterName = pdg.PrinterSettings.PrinterName;
                 pd.Print();
             }
@@ -273,9 +273,9 @@ namespace SelvoNor
         }
         void pd_PrintPage(object sender, PrintPageEventArgs ev)
         {
-            float fontheight = (float)0;
-            float vpos = (float)0;
-            float lineheight = (float)0;
+            float fontheight = 0;
+            float vpos = 0;
+            float lineheight = 0;
             int lncnt = 0;
             float hpos = ev.MarginBounds.Left;
             float vpos2 = ev.MarginBounds.Top;
@@ -295,7 +295,7 @@ namespace SelvoNor
             // fontheight is the number of text lines that fit between the top and bottom margins.
             // For example, a 900-unit margin height and an 18.4-unit line height give about 48.9
             // lines.
-            fontheight = (float)(ev.MarginBounds.Height) / (float)printFont.GetHeight(ev.Graphics);
+            fontheight = ev.MarginBounds.Height / printFont.GetHeight(ev.Graphics);
 
             // Lines are positioned by line count times font height from the top margin, not by a
             // running y value.
@@ -305,10 +305,10 @@ namespace SelvoNor
                 vpos = vpos2 + (lncnt * printFont.GetHeight(ev.Graphics));
                 strratg = title[cnt]; //ASSIGN THE CORRECT INDEXED TITLE TO A FIELD TO PRINT
                 using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
-                lineheight = (float)(printFont.GetHeight(ev.Graphics));
+                lineheight = printFont.GetHeight(ev.Graphics);
                 // The title box spans x 50 to 800 and is centered within it, independent of the
                 // page margins.
-                RectangleF rect = new RectangleF(50, (float)vpos, 750, (float)lineheight);
+                RectangleF rect = new RectangleF(50, vpos, 750, lineheight);
                 ev.Graphics.DrawString(strratg, printFont, Brushes.Black, rect, strformat);
                 lncnt++;
             }
@@ -318,9 +318,9 @@ namespace SelvoNor
             lncnt++;
             pagenumstr = "Page Number -" + pageno.ToString() + "-";
             vpos = vpos2 + (lncnt * printFont.GetHeight(ev.Graphics));
-            lineheight = (float)(printFont.GetHeight(ev.Graphics));
+            lineheight = printFont.GetHeight(ev.Graphics);
             // The page number is right-aligned inside x 550 to 700.
-            RectangleF rect2 = new RectangleF(550, (float)vpos, 150, (float)lineheight);
+            RectangleF rect2 = new RectangleF(550, vpos, 150, lineheight);
             ev.Graphics.DrawString(pagenumstr, printFont, Brushes.Black, rect2, strformatR);  //SET TO PRINT PAGE NUMBER
 
             //SKIP A COUPLE LINE AFTER HEADER LINES.
@@ -338,14 +338,14 @@ namespace SelvoNor
                 string prtfield4 = colheader[3, cnt];
                 string prtfield5 = colheader[4, cnt];
 
-                lineheight = (float)(printFont.GetHeight(ev.Graphics));
+                lineheight = printFont.GetHeight(ev.Graphics);
                 // The header boxes start at slightly different x positions than the member row
                 // boxes below.
-                RectangleF rect1 = new RectangleF(55, (float)vpos, 55, (float)lineheight);
-                RectangleF rect3 = new RectangleF(125, (float)vpos, 110, (float)lineheight);
-                RectangleF rect5 = new RectangleF(240, (float)vpos, 110, (float)lineheight);
-                RectangleF rect7 = new RectangleF(360, (float)vpos, 100, (float)lineheight);
-                RectangleF rect9 = new RectangleF(470, (float)vpos, 100, (float)lineheight);
+                RectangleF rect1 = new RectangleF(55, vpos, 55, lineheight);
+                RectangleF rect3 = new RectangleF(125, vpos, 110, lineheight);
+                RectangleF rect5 = new RectangleF(240, vpos, 110, lineheight);
+                RectangleF rect7 = new RectangleF(360, vpos, 100, lineheight);
+                RectangleF rect9 = new RectangleF(470, vpos, 100, lineheight);
 
                 using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 ev.Graphics.DrawString(colheader[0, cnt], printFont, Brushes.Black, rect1, strformat);
@@ -372,12 +372,12 @@ namespace SelvoNor
                 string prtfield4 = prtmbrarray[3, MbrCount];
                 string prtfield5 = prtmbrarray[4, MbrCount];
 
-                lineheight = (float)(printFont.GetHeight(ev.Graphics));
-                RectangleF rect1 = new RectangleF(55, (float)vpos, 55, (float)lineheight);
-                RectangleF rect3 = new RectangleF(120, (float)vpos, 110, (float)lineheight);
-                RectangleF rect5 = new RectangleF(245, (float)vpos, 110, (float)lineheight);
-                RectangleF rect7 = new RectangleF(365, (float)vpos, 100, (float)lineheight);
-                RectangleF rect9 = new RectangleF(475, (float)vpos, 125, (float)lineheight);
+                lineheight = printFont.GetHeight(ev.Graphics);
+                RectangleF rect1 = new RectangleF(55, vpos, 55, lineheight);
+                RectangleF rect3 = new RectangleF(120, vpos, 110, lineheight);
+                RectangleF rect5 = new RectangleF(245, vpos, 110, lineheight);
+                RectangleF rect7 = new RectangleF(365, vpos, 100, lineheight);
+                RectangleF rect9 = new RectangleF(475, vpos, 125, lineheight);
 
                 using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 // Count, ID Number and Phone are right-aligned. Last Name and First Name are

@@ -101,9 +101,9 @@ namespace SelvoNor
             // column 0 follows age. The month report is ordered by name and then sorted on the
             // grid by birth date.
             if (srchkey == "AGE")
-                cmdstr = String.Format("SELECT fullname, service, era, DOB, spouse, yrsmbr, mbridnum, email, duesstatus, MI FROM membertbl  WHERE inactive = FALSE AND DOB != '' order by CAST(DOB as date);");  // for BDAY report
+                cmdstr = "SELECT fullname, service, era, DOB, spouse, yrsmbr, mbridnum, email, duesstatus, MI FROM membertbl  WHERE inactive = FALSE AND DOB != '' order by CAST(DOB as date);";  // for BDAY report
             else
-              cmdstr = String.Format("SELECT fullname, service, era, DOB, spouse, yrsmbr, mbridnum, email, duesstatus, lastname, firstname, MI FROM membertbl  WHERE inactive = FALSE AND DOB != '' order by lastname, firstname;");  
+              cmdstr = "SELECT fullname, service, era, DOB, spouse, yrsmbr, mbridnum, email, duesstatus, lastname, firstname, MI FROM membertbl  WHERE inactive = FALSE AND DOB != '' order by lastname, firstname;";  
  
             cmd = new NpgsqlCommand(cmdstr, conn);  // execute the Statement
             

@@ -644,7 +644,7 @@ namespace SelvoNor
                 line = title[index];
                 using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
                 fontheight = printFont.GetHeight(ev.Graphics);
-                RectangleF rect = new RectangleF(50, (float)yPos, 750, fontheight);
+                RectangleF rect = new RectangleF(50, yPos, 750, fontheight);
                 ev.Graphics.DrawString(line, printFont, Brushes.Black, rect, centerlin);
                 count++;
             }
@@ -653,7 +653,7 @@ namespace SelvoNor
             pagenumstr = "Page Number -" + pageno.ToString() + "-";
             yPos = topMargin + (count * printFont.GetHeight(ev.Graphics));
             fontheight = printFont.GetHeight(ev.Graphics);
-            RectangleF rect2 = new RectangleF(770, (float)yPos, 150, fontheight);
+            RectangleF rect2 = new RectangleF(770, yPos, 150, fontheight);
             ev.Graphics.DrawString(pagenumstr, printFont, Brushes.Black, rect2, rhtln_lft);
             count++;
 
@@ -675,15 +675,15 @@ namespace SelvoNor
 
 
                 fontheight = printFont.GetHeight(ev.Graphics);
-                RectangleF crect1 = new RectangleF(40, (float)yPos, 46, fontheight);
-                RectangleF crect2 = new RectangleF(90, (float)yPos, 83, fontheight);
-                RectangleF crect3 = new RectangleF(175, (float)yPos, 95, fontheight);
-                RectangleF crect4 = new RectangleF(274, (float)yPos, 230, fontheight);
-                RectangleF crect5 = new RectangleF(508, (float)yPos, 116, fontheight);
-                RectangleF crect6 = new RectangleF(628, (float)yPos, 30, fontheight);
-                RectangleF crect7 = new RectangleF(662, (float)yPos, 45, fontheight);
-                RectangleF crect8 = new RectangleF(711, (float)yPos, 95, fontheight);
-                RectangleF crect9 = new RectangleF(810, (float)yPos, 210, fontheight);
+                RectangleF crect1 = new RectangleF(40, yPos, 46, fontheight);
+                RectangleF crect2 = new RectangleF(90, yPos, 83, fontheight);
+                RectangleF crect3 = new RectangleF(175, yPos, 95, fontheight);
+                RectangleF crect4 = new RectangleF(274, yPos, 230, fontheight);
+                RectangleF crect5 = new RectangleF(508, yPos, 116, fontheight);
+                RectangleF crect6 = new RectangleF(628, yPos, 30, fontheight);
+                RectangleF crect7 = new RectangleF(662, yPos, 45, fontheight);
+                RectangleF crect8 = new RectangleF(711, yPos, 95, fontheight);
+                RectangleF crect9 = new RectangleF(810, yPos, 210, fontheight);
 
                 using (printFont) printFont = new Font(printFont.Name, 11, FontStyle.Regular);
 
@@ -722,19 +722,19 @@ namespace SelvoNor
 
 
                 fontheight = printFont.GetHeight(ev.Graphics);
-                RectangleF crect1 = new RectangleF(40, (float)yPos, 46, fontheight);
-                RectangleF crect2 = new RectangleF(90, (float)yPos, 83, fontheight);
-                RectangleF crect3 = new RectangleF(175, (float)yPos, 95, fontheight);
-                RectangleF crect4 = new RectangleF(274, (float)yPos, 230, fontheight);
-                RectangleF crect5 = new RectangleF(508, (float)yPos, 116, fontheight);
-                RectangleF crect6 = new RectangleF(628, (float)yPos, 30, fontheight);
-                RectangleF crect7 = new RectangleF(662, (float)yPos, 45, fontheight);
-                RectangleF crect8 = new RectangleF(711, (float)yPos, 95, fontheight);
-                RectangleF crect9 = new RectangleF(810, (float)yPos, 240, fontheight);
+                RectangleF crect1 = new RectangleF(40, yPos, 46, fontheight);
+                RectangleF crect2 = new RectangleF(90, yPos, 83, fontheight);
+                RectangleF crect3 = new RectangleF(175, yPos, 95, fontheight);
+                RectangleF crect4 = new RectangleF(274, yPos, 230, fontheight);
+                RectangleF crect5 = new RectangleF(508, yPos, 116, fontheight);
+                RectangleF crect6 = new RectangleF(628, yPos, 30, fontheight);
+                RectangleF crect7 = new RectangleF(662, yPos, 45, fontheight);
+                RectangleF crect8 = new RectangleF(711, yPos, 95, fontheight);
+                RectangleF crect9 = new RectangleF(810, yPos, 240, fontheight);
 
                 using (printFont) printFont = new Font(printFont.Name, 11, FontStyle.Regular);
                 // Address 1 and address 2 share one column, separated by three spaces.
-                string linetext = (prtmbrarray[3,MbrCount] + "   " + prtmbrarray[4,MbrCount]).ToString();
+                string linetext = prtmbrarray[3,MbrCount] + "   " + prtmbrarray[4,MbrCount];
                 ev.Graphics.DrawString(prtmbrarray[0,MbrCount], printFont, Brushes.Black, crect1, rhtln_lft);
                 ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, crect2, lftln_rht);
                 ev.Graphics.DrawString(prtmbrarray[2, MbrCount], printFont, Brushes.Black, crect3, lftln_rht);

@@ -98,7 +98,7 @@ namespace SelvoNor {
       // The resigned and dropped modes list inactive members whose mbrdelta is anything but
       // DECEASED.
       if (progkey == "RESIGN" || progkey == "PRGDROPS") {
-        cmdstr = $"SELECT mbridnum, lastname, firstname, mbrdelta, deltadate, deathdate, MI FROM membertbl WHERE mbrdelta != 'DECEASED' AND inactive = TRUE ORDER BY lastname;";
+        cmdstr = "SELECT mbridnum, lastname, firstname, mbrdelta, deltadate, deathdate, MI FROM membertbl WHERE mbrdelta != 'DECEASED' AND inactive = TRUE ORDER BY lastname;";
         cmd = new NpgsqlCommand(cmdstr, conn);
         rdr = cmd.ExecuteReader();
         // fetch all records; a read that throws still closes the reader
@@ -148,7 +148,7 @@ namespace SelvoNor {
       } // outer if
       // The deceased modes list only inactive members whose mbrdelta is DECEASED.
       if (progkey == "DECEASED" || progkey == "PRGDEAD") { // list all deceased members for transfer
-        cmdstr = $"SELECT mbridnum, lastname, firstname, mbrdelta, deltadate, deathdate, MI FROM membertbl  WHERE mbrdelta = 'DECEASED' AND inactive = TRUE ORDER BY lastname;";
+        cmdstr = "SELECT mbridnum, lastname, firstname, mbrdelta, deltadate, deathdate, MI FROM membertbl  WHERE mbrdelta = 'DECEASED' AND inactive = TRUE ORDER BY lastname;";
         cmd = new NpgsqlCommand(cmdstr, conn);
         rdr = cmd.ExecuteReader();
         // fetch all records; a read that throws still closes the reader
@@ -413,9 +413,9 @@ namespace SelvoNor {
       // The prompt wording follows the mode. Both deceased keys get "Deceased" and both dropped
       // keys get "Inactive".
       if (progkey == "DECEASED" || progkey == "PRGDEAD")
-        msg = $"Do you want to Delete these {selectedRowCount.ToString()} Deceased Members from the Member Database?";
+        msg = $"Do you want to Delete these {selectedRowCount} Deceased Members from the Member Database?";
       if (progkey == "PRGDROPS" || progkey == "RESIGN")
-        msg = $"Do you want to Delete these {selectedRowCount.ToString()} Inactive Members from the Member Database?";
+        msg = $"Do you want to Delete these {selectedRowCount} Inactive Members from the Member Database?";
       rslt = MessageBox.Show(msg, "Delete Inactive Members", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
       if (rslt == DialogResult.Yes) {
         // This loops over the selected count, which equals n after the collection loop above.

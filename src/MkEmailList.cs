@@ -292,7 +292,7 @@ namespace SelvoNor
                 printFont = new Font("Times New Roman", 12, FontStyle.Bold);
                 float lineHeight1 = printFont.GetHeight(ev.Graphics);
                 // Text x positions and widths are fixed values and do not use leftMargin.
-                RectangleF rect1 = new RectangleF(50, (float)yPos, 750, (float)lineHeight1);
+                RectangleF rect1 = new RectangleF(50, yPos, 750, lineHeight1);
                 ev.Graphics.DrawString(line1, printFont,
                    Brushes.Black, rect1, stringFormat1);
                 count++;
@@ -308,7 +308,7 @@ namespace SelvoNor
                   printFont.GetHeight(ev.Graphics));
             float lineHeight = printFont.GetHeight(ev.Graphics);
 
-            RectangleF rect = new RectangleF(550, (float)yPos, 150, (float)lineHeight);
+            RectangleF rect = new RectangleF(550, yPos, 150, lineHeight);
             ev.Graphics.DrawString(pagenumstr, printFont,
               Brushes.Black, rect, stringFormat3);
             count = count + 1;
@@ -326,12 +326,12 @@ namespace SelvoNor
                 hdr5 = colheader[4, i];
                 hdr6 = colheader[5, i];
                 lineHeight = printFont.GetHeight(ev.Graphics);
-                RectangleF rect1 = new RectangleF(50, (float)yPos, 50, (float)lineHeight);
-                RectangleF rect2 = new RectangleF(105, (float)yPos, 100, (float)lineHeight);
-                RectangleF rect3 = new RectangleF(215, (float)yPos, 115, (float)lineHeight);
-                RectangleF rect4 = new RectangleF(340, (float)yPos, 220, (float)lineHeight);
-                RectangleF rect5 = new RectangleF(570, (float)yPos, 100, (float)lineHeight);
-                RectangleF rect6 = new RectangleF(680, (float)yPos, 100, (float)lineHeight);
+                RectangleF rect1 = new RectangleF(50, yPos, 50, lineHeight);
+                RectangleF rect2 = new RectangleF(105, yPos, 100, lineHeight);
+                RectangleF rect3 = new RectangleF(215, yPos, 115, lineHeight);
+                RectangleF rect4 = new RectangleF(340, yPos, 220, lineHeight);
+                RectangleF rect5 = new RectangleF(570, yPos, 100, lineHeight);
+                RectangleF rect6 = new RectangleF(680, yPos, 100, lineHeight);
 
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 ev.Graphics.DrawString(colheader[0, i], printFont,
@@ -368,12 +368,12 @@ namespace SelvoNor
                 lineHeight = printFont.GetHeight(ev.Graphics);
                 // The Count cell is drawn 5 units further left and 5 units narrower than its
                 // header.
-                RectangleF rect1 = new RectangleF(45, (float)yPos, 45, (float)lineHeight);
-                RectangleF rect2 = new RectangleF(105, (float)yPos, 100, (float)lineHeight);
-                RectangleF rect3 = new RectangleF(215, (float)yPos, 115, (float)lineHeight);
-                RectangleF rect4 = new RectangleF(340, (float)yPos, 220, (float)lineHeight);
-                RectangleF rect5 = new RectangleF(570, (float)yPos, 100, (float)lineHeight);
-                RectangleF rect6 = new RectangleF(680, (float)yPos, 100, (float)lineHeight);
+                RectangleF rect1 = new RectangleF(45, yPos, 45, lineHeight);
+                RectangleF rect2 = new RectangleF(105, yPos, 100, lineHeight);
+                RectangleF rect3 = new RectangleF(215, yPos, 115, lineHeight);
+                RectangleF rect4 = new RectangleF(340, yPos, 220, lineHeight);
+                RectangleF rect5 = new RectangleF(570, yPos, 100, lineHeight);
+                RectangleF rect6 = new RectangleF(680, yPos, 100, lineHeight);
 
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont,

@@ -358,7 +358,7 @@ namespace SelvoNor
                 pointsLine = printFont.GetHeight(ev.Graphics);
                 // The x positions and widths here and below are fixed page units and do not use
                 // left_margin.
-                RectangleF pageHeader = new RectangleF(50, (System.Single)yPos, 750, (System.Single)pointsLine);
+                RectangleF pageHeader = new RectangleF(50, yPos, 750, pointsLine);
                 ev.Graphics.DrawString(tline, printFont, Brushes.Black, pageHeader, centerformat);
                 cur_line++;
             }
@@ -367,7 +367,7 @@ namespace SelvoNor
             pagenumstr = "Page Number -" + pageno.ToString() + "-";
             yPos = top_margin + cur_line * printFont.GetHeight(ev.Graphics);
             pointsLine = printFont.GetHeight(ev.Graphics);
-            RectangleF pnumber = new RectangleF(550, (System.Single)yPos, 150, (System.Single)pointsLine);
+            RectangleF pnumber = new RectangleF(550, yPos, 150, pointsLine);
             // The page number is right-aligned within 550 to 700.
             ev.Graphics.DrawString(pagenumstr, printFont, Brushes.Black, pnumber, rightformat);
             cur_line++;
@@ -384,12 +384,12 @@ namespace SelvoNor
                 tcolumn4 = colheader[4, x];
                 tcolumn5 = colheader[5, x];
                 pointsLine = printFont.GetHeight(ev.Graphics);
-                RectangleF columnOneHeader = new RectangleF(50, (System.Single)yPos, 55, (System.Single)pointsLine);
-                RectangleF columnTwoHeader = new RectangleF(105, (System.Single)yPos, 175, (System.Single)pointsLine);
-                RectangleF columnThreeHeader = new RectangleF(275, (System.Single)yPos, 95, (System.Single)pointsLine);
-                RectangleF columnFourHeader = new RectangleF(382, (System.Single)yPos, 100, (System.Single)pointsLine);
-                RectangleF columnFiveHeader = new RectangleF(483, (System.Single)yPos, 75, (System.Single)pointsLine);
-                RectangleF columnsixHeader = new RectangleF(560, (System.Single)yPos, 180, (System.Single)pointsLine);
+                RectangleF columnOneHeader = new RectangleF(50, yPos, 55, pointsLine);
+                RectangleF columnTwoHeader = new RectangleF(105, yPos, 175, pointsLine);
+                RectangleF columnThreeHeader = new RectangleF(275, yPos, 95, pointsLine);
+                RectangleF columnFourHeader = new RectangleF(382, yPos, 100, pointsLine);
+                RectangleF columnFiveHeader = new RectangleF(483, yPos, 75, pointsLine);
+                RectangleF columnsixHeader = new RectangleF(560, yPos, 180, pointsLine);
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 ev.Graphics.DrawString(colheader[0, x], printFont, Brushes.Black, columnOneHeader, centerformat);
                 ev.Graphics.DrawString(colheader[1, x], printFont, Brushes.Black, columnTwoHeader, centerformat);
@@ -417,12 +417,12 @@ namespace SelvoNor
                 pointsLine = printFont.GetHeight(ev.Graphics);
                 // The row boxes differ from the header boxes, so columns may not sit exactly under
                 // their headings.
-                RectangleF columnOne = new RectangleF(50, (System.Single)yPos, 45, (System.Single)pointsLine);
-                RectangleF columnTwo = new RectangleF(105, (System.Single)yPos, 150, (System.Single)pointsLine);
-                RectangleF columnThree = new RectangleF(260, (System.Single)yPos, 95, (System.Single)pointsLine);
-                RectangleF columnFour = new RectangleF(365, (System.Single)yPos, 135, (System.Single)pointsLine);
-                RectangleF columnFive = new RectangleF(520, (System.Single)yPos, 10, (System.Single)pointsLine);
-                RectangleF columnSix = new RectangleF(530, (System.Single)yPos, 280, (System.Single)pointsLine);
+                RectangleF columnOne = new RectangleF(50, yPos, 45, pointsLine);
+                RectangleF columnTwo = new RectangleF(105, yPos, 150, pointsLine);
+                RectangleF columnThree = new RectangleF(260, yPos, 95, pointsLine);
+                RectangleF columnFour = new RectangleF(365, yPos, 135, pointsLine);
+                RectangleF columnFive = new RectangleF(520, yPos, 10, pointsLine);
+                RectangleF columnSix = new RectangleF(530, yPos, 280, pointsLine);
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 // Apart from the name column, every column is right-aligned, including email.
                 ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont, Brushes.Black, columnOne, rightformat);

@@ -115,7 +115,7 @@ namespace SelvoNor
                 // when the search is on lastname.
                 str = mbr2find.Substring(0, 1);
                 restofstr = mbr2find.Substring(1);
-                str = str.ToString().ToUpper();
+                str = str.ToUpper();
                 mbr2find = str + restofstr;
             }
 

@@ -145,8 +145,8 @@ namespace SelvoNor
 			printFont = new Font("Times New Roman", 12, FontStyle.Regular);
 
 			title[0] = cono.coname;
-			title[1] = string.Format("Cumulative Summary of Recruitments"); 
-			title[2] = string.Format("By Recruiter"); 
+			title[1] = "Cumulative Summary of Recruitments"; 
+			title[2] = "By Recruiter"; 
 			title[3] = "Report As Of " + DateTime.Now.Date.ToLongDateString();
 	
 			colheader[0,0] = "Recruiter Name";
@@ -211,7 +211,7 @@ namespace SelvoNor
 				line = title[i];
 				using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
 				float _height = printFont.GetHeight(ev.Graphics);
-				RectangleF layoutRect = new RectangleF(50, (float)yPosn, 750, _height);
+				RectangleF layoutRect = new RectangleF(50, yPosn, 750, _height);
 				// Print each line of title.
 				ev.Graphics.DrawString (line, printFont, Brushes.Black, layoutRect, cf);
 				_lineno++;
@@ -222,7 +222,7 @@ namespace SelvoNor
 			pagenumstr = "Page Number -" + pageno.ToString() + "-";
 			yPosn = topMargin + (_lineno * printFont.GetHeight(ev.Graphics));
 			float _height1 = printFont.GetHeight(ev.Graphics);
-			RectangleF layoutRect1 = new RectangleF(550, (float)yPosn, 150, _height1); 
+			RectangleF layoutRect1 = new RectangleF(550, yPosn, 150, _height1); 
 			ev.Graphics.DrawString (pagenumstr, printFont, Brushes.Black, layoutRect1, rf);
 
 			_lineno++;
@@ -235,8 +235,8 @@ namespace SelvoNor
 				using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
 				yPosn = topMargin + (_lineno * printFont.GetHeight(ev.Graphics));
 				float _height = printFont.GetHeight(ev.Graphics);
-				RectangleF _layoutRect1 = new RectangleF(250, (float)yPosn, 200, _height);  
-                RectangleF _layoutRect2 = new RectangleF(460, (float)yPosn, 85, _height);  
+				RectangleF _layoutRect1 = new RectangleF(250, yPosn, 200, _height);  
+                RectangleF _layoutRect2 = new RectangleF(460, yPosn, 85, _height);  
                 ev.Graphics.DrawString (colheader[0, i], printFont, Brushes.Black, _layoutRect1, cf);
                 ev.Graphics.DrawString(colheader[1, i], printFont, Brushes.Black, _layoutRect2, cf);
                 _lineno++;
@@ -252,8 +252,8 @@ namespace SelvoNor
 			{
 				yPosn = topMargin + (_lineno * printFont.GetHeight(ev.Graphics));
 				float _height = printFont.GetHeight(ev.Graphics);
-				RectangleF _layoutRect1 = new RectangleF(250, (float)yPosn, 200, _height);
-                RectangleF _layoutRect2 = new RectangleF(460, (float)yPosn, 85, _height);
+				RectangleF _layoutRect1 = new RectangleF(250, yPosn, 200, _height);
+                RectangleF _layoutRect2 = new RectangleF(460, yPosn, 85, _height);
 				using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 // Names are right-aligned so they end beside the count column, which starts at x
                 // 460.

@@ -217,7 +217,7 @@ namespace SelvoNor
                         // written as a single space.
                         if (postinfo[y] == null)
                             postinfo[y] = new String(' ', 1);
-                        w.Write((string)postinfo[y]);
+                        w.Write(postinfo[y]);
                     }
                     w.Close();
                     fs.Close();
@@ -283,19 +283,19 @@ namespace SelvoNor
         // RESET THE VALUES IN THE XFERIN FIELD BACK TO ZERO
         // RESET THE VALUES IN THE NEWMBR FIELD TO FALSE - ZERO
               
-                    cmdstr = String.Format("Update membertbl set mbrDelta = 'N/A' WHERE mbrDelta = 'NEWMBR';");
+                    cmdstr = "Update membertbl set mbrDelta = 'N/A' WHERE mbrDelta = 'NEWMBR';";
                     // New members from the closing year stop being flagged as new.
                     cmd = new NpgsqlCommand(cmdstr, conn);
                     cmd.ExecuteNonQuery();                
                
                     // Transferred-in members are cleared the same way and also lose the NEWMBER
                     // flag.
-                    cmdstr = String.Format("Update membertbl set NEWMBER = FALSE, mbrDelta = 'N/A' WHERE mbrDelta = 'XFERIN';");
+                    cmdstr = "Update membertbl set NEWMBER = FALSE, mbrDelta = 'N/A' WHERE mbrDelta = 'XFERIN';";
                     cmd = new NpgsqlCommand(cmdstr, conn);
                     cmd.ExecuteNonQuery();
 
         // RESET THE VALUES IN THE ONLNPAY FIELD TO FALSE
-                    cmdstr = String.Format("Update membertbl set onlinepay = FALSE;");
+                    cmdstr = "Update membertbl set onlinepay = FALSE;";
                     cmd = new NpgsqlCommand(cmdstr, conn);
                     cmd.ExecuteNonQuery();                
          
@@ -305,7 +305,7 @@ namespace SelvoNor
                         // The removals match only DECEASED, XFEROUT, DROP and RESIGN, which the
                         // marker resets above never rewrite, so their order does not change which
                         // rows go.
-                        cmdstr = String.Format("Delete from membertbl where mbrDelta = 'DECEASED';");
+                        cmdstr = "Delete from membertbl where mbrDelta = 'DECEASED';";
                         cmd = new NpgsqlCommand(cmdstr, conn);
                         cmd.ExecuteNonQuery();                        
                     }
@@ -313,7 +313,7 @@ namespace SelvoNor
                 // REMOVE ALL XFERRED OUT                
                     if (delxferout == true)
                     {
-                        cmdstr = String.Format("Delete from membertbl where mbrDelta = 'XFEROUT';");
+                        cmdstr = "Delete from membertbl where mbrDelta = 'XFEROUT';";
                         cmd = new NpgsqlCommand(cmdstr, conn);
                         cmd.ExecuteNonQuery();
                     }
@@ -321,7 +321,7 @@ namespace SelvoNor
                 // REMOVE ALL DROPS/RESIGNS               
                     if (deldrops == true)
                     {
-                        cmdstr = String.Format("Delete from membertbl where mbrDelta = 'DROP' OR mbrDelta = 'RESIGN';");
+                        cmdstr = "Delete from membertbl where mbrDelta = 'DROP' OR mbrDelta = 'RESIGN';";
                         cmd = new NpgsqlCommand(cmdstr, conn);
                         cmd.ExecuteNonQuery();
                     }
