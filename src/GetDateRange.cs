@@ -153,7 +153,6 @@ namespace SelvoNor
 
         private void gobtn_Click(object sender, EventArgs e) //Process Date Range Input Data
         {
-            int compare;
             if (startdatebox.Text == "" || enddatebox.Text == "")
             {
                 MessageBox.Show("You must enter both a Starting Date\nand an Ending Date.");
@@ -169,7 +168,6 @@ namespace SelvoNor
                 // leaving the box, so its Leave handler has not saved the date.
                 enddt = DateTime.Parse(enddatebox.Text).Date;
                 startdt = DateTime.Parse(startdatebox.Text).Date;
-                compare = DateTime.Compare(startdt, enddt);
                 if (DateTime.Compare(enddt, startdt) < 0)
                 {
                     MessageBox.Show("Ending Date Can Not Be Earlier Than Starting Date.");
@@ -237,11 +235,9 @@ namespace SelvoNor
             // and the default TimeSpan of zero if none was ever computed.
             if (startdatebox.Text != "" && enddatebox.Text != "")
             {
-                DateTime before = startdt;
-                DateTime after = enddt;
                 // Subtracting the day before the start makes the count inclusive of both ends, so
                 // 03/01 to 03/31 gives 31 days and a single day (start equals end) gives 1.
-                rangedays = after - (before.AddDays(-1));
+                rangedays = enddt - startdt.AddDays(-1);
                 rangedaysbox.Text = rangedays.TotalDays.ToString();
             }
         }

@@ -36,8 +36,7 @@ namespace SelvoNor
 			InitializeComponent();
 			
 			// Label box text entry
-			this.piclable.Text = string.Format("{0}{1}{2}{3}{4}",
-					"Photo On Record For:  ", fullname,"\nMember ID Number:  ", mbrid,"");
+			this.piclable.Text = string.Format("Photo On Record For:  {0}\nMember ID Number:  {1}", fullname, mbrid);
 
 			if (MyImage != null)
 				MyImage.Dispose();

@@ -206,12 +206,9 @@ namespace SelvoNor
             firstname = firstfind;
             lastname = lastfind;
 
-            string stype = "LISTFIND";
-            string skey = findid;
-            string scol = "mbridnum";
             // foundmbr is static and is handed straight to MemberMaint. Another MissingData form
             // would overwrite it.
-            foundmbr = MyDB.GetMbrData(skey, scol, stype);
+            foundmbr = MyDB.GetMbrData(findid, "mbridnum", "LISTFIND");
 
             string mdel;
             // NEWMEMNUM lists open the member in NEWMEMNUM mode. All other lists open in EDIT
@@ -332,11 +329,6 @@ namespace SelvoNor
             {
                 vpos = vpos2 + (lncnt * printFont.GetHeight(ev.Graphics));
                 //ASSIGN THE CORRECT INDEXED TITLE TO A FIELD TO PRINT
-                string prtfield1 = colheader[0, cnt];
-                string prtfield2 = colheader[1, cnt];
-                string prtfield3 = colheader[2, cnt];
-                string prtfield4 = colheader[3, cnt];
-                string prtfield5 = colheader[4, cnt];
 
                 lineheight = printFont.GetHeight(ev.Graphics);
                 // The header boxes start at slightly different x positions than the member row
@@ -365,12 +357,6 @@ namespace SelvoNor
             while (lncnt < fontheight && MbrCount < mbrsonlist)
             {
                 vpos = vpos2 + (lncnt * printFont.GetHeight(ev.Graphics));
-
-                string prtfield1 = prtmbrarray[0, MbrCount];
-                string prtfield2 = prtmbrarray[1, MbrCount];
-                string prtfield3 = prtmbrarray[2, MbrCount];
-                string prtfield4 = prtmbrarray[3, MbrCount];
-                string prtfield5 = prtmbrarray[4, MbrCount];
 
                 lineheight = printFont.GetHeight(ev.Graphics);
                 RectangleF rect1 = new RectangleF(55, vpos, 55, lineheight);

@@ -389,7 +389,6 @@ namespace SelvoNor
             float topMargin = ev.MarginBounds.Top;
             float lineHeight = 0;
             string prtline;
-            string prtcnt, prtname, prtmil, prtera, prtage, prtbday, prtspouse, prtstatus;
             StringFormat strFormat = new StringFormat();
             strFormat.Alignment = StringAlignment.Center;
             strFormat.LineAlignment = StringAlignment.Center;
@@ -435,14 +434,6 @@ namespace SelvoNor
             for (i = 0; i < 2; i++)   // for 2 lines of column headers. 
             {
                 y = topMargin + (count * printFont.GetHeight(ev.Graphics));
-                prtcnt = colheader[0, i];
-                prtname = colheader[1, i];
-                prtmil = colheader[2, i];
-                prtera = colheader[3, i];
-                prtage = colheader[4, i];
-                prtbday = colheader[5, i];
-                prtspouse = colheader[6, i];
-                prtstatus = colheader[7, i];
                 lineHeight = printFont.GetHeight(ev.Graphics);
 
                 RectangleF Frame0 = new RectangleF(55, y, 55, lineHeight);
@@ -477,16 +468,8 @@ namespace SelvoNor
             while (count < linesPerPage && MbrCount < mbrsonlist)
             { 
                 y = topMargin + (count * printFont.GetHeight(ev.Graphics));
-                prtcnt = prtmbrarray[0, MbrCount];
-                prtname = prtmbrarray[1, MbrCount];
-                prtmil = prtmbrarray[2, MbrCount];
-                prtera = prtmbrarray[3, MbrCount];
-                prtage = prtmbrarray[4, MbrCount];
-                prtbday = prtmbrarray[5, MbrCount];
-                prtspouse = prtmbrarray[6, MbrCount];
                 // The status comes from index 9, the dues status. Index 7, years member, and index
                 // 8, email, are not printed.
-                prtstatus = prtmbrarray[9, MbrCount];
                 lineHeight = printFont.GetHeight(ev.Graphics);
 
                 RectangleF Frame0 = new RectangleF(55, y, 30, lineHeight);

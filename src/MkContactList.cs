@@ -229,8 +229,6 @@ namespace SelvoNor
         /// </summary>
         public void MakeTheList(string prog, EventArgs e)
         {
-            string s = prog;
-
             outfile = string.Format(@"C:\Users\{0}\SAL\Reports For PELNOTEC DB\DataDoc.doc", Environment.UserName);
             // Append mode creates the data file when it is absent; the folder must already exist
             // or this throws before anything else runs.
@@ -272,7 +270,7 @@ namespace SelvoNor
                         // City line, for example "Springfield, IL 62704".
                         address2 = (addrcty + ", " + addrst + " " + addrzp);
                     
-                        if (s=="MRG")
+                        if (prog=="MRG")
                         {
                             // The merge keeps first and last names apart because the letter greets
                             // by first name; both address lines go in one field split by a line
@@ -282,7 +280,7 @@ namespace SelvoNor
                             send2addrs[2, num2send] = address;
                             send2addrs[3, num2send] = address2;
                        }
-                        else if (s=="LBLS")
+                        else if (prog=="LBLS")
                         {
 
                             // Labels take the full name and each address line as its own entry, an
@@ -306,9 +304,9 @@ namespace SelvoNor
             outFile.Close();     
             // The number of selected rows, which matches the entries filled in send2addrs.
             sentcount = selectedRowCount;
-            if (s == "MRG")
+            if (prog == "MRG")
                 MailMergeMethod();
-            else if (s == "LBLS")
+            else if (prog == "LBLS")
                 MailLblsClass.LabelSetUP(send2addrs, sentcount);
             
             Close();   
@@ -469,9 +467,7 @@ namespace SelvoNor
             if (LetterPrep.subject != "")
             {
                 InsertLines(1);
-                string subject = LetterPrep.subject;
-                string subj = "Subject:  " + subject;
-                objSel.TypeText(subj);
+                objSel.TypeText("Subject:  " + LetterPrep.subject);
                 if (LetterPrep.SPACES == 1)
                     InsertLines(1);
                 else if (LetterPrep.SPACES == 2F)
@@ -500,9 +496,7 @@ namespace SelvoNor
             else
                 InsertLines(2);
 
-            string mgtext = LetterPrep.my_msg;
-            string mymsg = mgtext;
-            objSel.TypeText(mymsg);
+            objSel.TypeText(LetterPrep.my_msg);
 
             if (LetterPrep.SPACES == 1)
                 InsertLines(1);
@@ -527,8 +521,7 @@ namespace SelvoNor
                     InsertLines(1);
                 else
                     InsertLines(2);
-                string enc = "Encl: " + LetterPrep.encl;
-                objSel.TypeText(enc);
+                objSel.TypeText("Encl: " + LetterPrep.encl);
             }
 
             // The merged letters go to a new Word document, which stays open for the user after
@@ -663,15 +656,6 @@ namespace SelvoNor
             for (int index = 0; index < 2; index++)
             {
                 yPos = topMargin + (count * printFont.GetHeight(ev.Graphics));
-                string COLUMN1 = colheader[0, index];
-                string COLUMN2 = colheader[1, index];
-                string COLUMN3 = colheader[2, index];
-                string COLUMN4 = colheader[3, index];
-                string COLUMN5 = colheader[4, index];
-                string COLUMN6 = colheader[5, index];
-                string COLUMN7= colheader[6, index];
-                string COLUMN8 = colheader[7, index];
-                string COLUMN9 = colheader[8, index];
 
 
                 fontheight = printFont.GetHeight(ev.Graphics);
@@ -708,15 +692,6 @@ namespace SelvoNor
             for (; (count < linesPerPage - 2) && (MbrCount < mbrsonlist); )
             {
                 yPos = topMargin + (count * printFont.GetHeight(ev.Graphics));
-                string COLUMN1 = prtmbrarray[0, MbrCount];
-                string COLUMN2 = prtmbrarray[1, MbrCount];
-                string COLUMN3 = prtmbrarray[2, MbrCount];
-                string COLUMN4 = prtmbrarray[3, MbrCount];
-                string COLUMN5 = prtmbrarray[4, MbrCount];
-                string COLUMN6 = prtmbrarray[5, MbrCount];
-                string COLUMN7 = prtmbrarray[6, MbrCount];
-                string COLUMN8 = prtmbrarray[7, MbrCount];
-                string COLUMN9 = prtmbrarray[8, MbrCount];
 
 
 

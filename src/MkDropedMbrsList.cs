@@ -26,7 +26,6 @@ namespace SelvoNor {
     int lno;
     int startmo, endmo;
     string pagenumstr;
-    string count;
     string mbrid;
     string lastname;
     string firstname;
@@ -268,11 +267,6 @@ namespace SelvoNor {
       float rightMargin = 0;
 
       string text;
-      string mbrid;
-      string lastname;
-      string firstname;
-      string mbrdelta;
-      string deltadate;
 
       StringFormat center = new StringFormat();
       center.Alignment = StringAlignment.Center;
@@ -320,12 +314,6 @@ namespace SelvoNor {
 
       for (j = 0; j < 2; j++) {
         yPos = topMargin + (hctr * printFont.GetHeight(ev.Graphics));
-        count = colheader[0, j];
-        mbrid = colheader[1, j];
-        lastname = colheader[2, j];
-        firstname = colheader[3, j];
-        mbrdelta = colheader[4, j];
-        deltadate = colheader[5, j];
 
         Heit = printFont.GetHeight(ev.Graphics);
         RectangleF R1ec = new RectangleF(50, yPos, 60, Heit);
@@ -354,12 +342,6 @@ namespace SelvoNor {
       // resumes at the first member not yet printed.
       while (hctr < linesPerPage && MbrCount < mbrsonlist) {
         yPos = topMargin + (hctr * printFont.GetHeight(ev.Graphics));
-        count = prtmbrarray[0, MbrCount];
-        mbrid = prtmbrarray[1, MbrCount];
-        lastname = prtmbrarray[2, MbrCount];
-        firstname = prtmbrarray[3, MbrCount];
-        mbrdelta = prtmbrarray[4, MbrCount];
-        deltadate = prtmbrarray[5, MbrCount];
         Heit = printFont.GetHeight(ev.Graphics);
         RectangleF R1 = new RectangleF(50, yPos, 45, Heit);
         RectangleF R2 = new RectangleF(110, yPos, 100, Heit);
@@ -389,7 +371,6 @@ namespace SelvoNor {
 
     // Method to execute the selection
     void execbtn_Click(object sender, EventArgs e) {
-      System.Text.StringBuilder messageBoxCS = new System.Text.StringBuilder();
       // This forces full-row multi-select before reading the selection, so any selected cell
       // counts as its whole row.
       mbrgridview.MultiSelect = true;

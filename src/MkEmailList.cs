@@ -265,7 +265,6 @@ namespace SelvoNor
             float leftMargin = ev.MarginBounds.Left;
             float topMargin = ev.MarginBounds.Top;
             string line1 = null;
-            string hdr1, hdr2, hdr3, hdr4, hdr5, hdr6;
             StringFormat stringFormat1 = new StringFormat();
             stringFormat1.Alignment = StringAlignment.Center;
             stringFormat1.LineAlignment = StringAlignment.Center;
@@ -319,12 +318,6 @@ namespace SelvoNor
             {
                 yPos = topMargin + (count *
                   printFont.GetHeight(ev.Graphics));
-                hdr1 = colheader[0, i];
-                hdr2 = colheader[1, i];
-                hdr3 = colheader[2, i];
-                hdr4 = colheader[3, i];
-                hdr5 = colheader[4, i];
-                hdr6 = colheader[5, i];
                 lineHeight = printFont.GetHeight(ev.Graphics);
                 RectangleF rect1 = new RectangleF(50, yPos, 50, lineHeight);
                 RectangleF rect2 = new RectangleF(105, yPos, 100, lineHeight);
@@ -359,12 +352,6 @@ namespace SelvoNor
             {
                 yPos = topMargin + (count *
                   printFont.GetHeight(ev.Graphics));
-                hdr1 = prtmbrarray[0, MbrCount];
-                hdr2 = prtmbrarray[1, MbrCount];
-                hdr3 = prtmbrarray[2, MbrCount];
-                hdr4 = prtmbrarray[3, MbrCount];
-                hdr5 = prtmbrarray[4, MbrCount];
-                hdr5 = prtmbrarray[5, MbrCount];
                 lineHeight = printFont.GetHeight(ev.Graphics);
                 // The Count cell is drawn 5 units further left and 5 units narrower than its
                 // header.

@@ -332,7 +332,7 @@ namespace SelvoNor
             float left_margin = ev.MarginBounds.Left;
             float top_margin = ev.MarginBounds.Top;
             float pointsLine = 0;
-            string tline, tcolumn0, tcolumn1, tcolumn2, tcolumn3, tcolumn4, tcolumn5;
+            string tline;
             StringFormat centerformat = new StringFormat();
             centerformat.Alignment = StringAlignment.Center;
             centerformat.LineAlignment = StringAlignment.Center;
@@ -377,12 +377,6 @@ namespace SelvoNor
             for (int x = 0; x < 2; x++)
             {
                 yPos = top_margin + cur_line * printFont.GetHeight(ev.Graphics);
-                tcolumn0 = colheader[0, x];
-                tcolumn1 = colheader[1, x];
-                tcolumn2 = colheader[2, x];
-                tcolumn3 = colheader[3, x];
-                tcolumn4 = colheader[4, x];
-                tcolumn5 = colheader[5, x];
                 pointsLine = printFont.GetHeight(ev.Graphics);
                 RectangleF columnOneHeader = new RectangleF(50, yPos, 55, pointsLine);
                 RectangleF columnTwoHeader = new RectangleF(105, yPos, 175, pointsLine);
@@ -408,12 +402,6 @@ namespace SelvoNor
             while (cur_line < lpp && MbrCount < mbrsonlist)
             {
                 yPos = top_margin + cur_line * printFont.GetHeight(ev.Graphics);
-                tcolumn0 = prtmbrarray[0, MbrCount];
-                tcolumn1 = prtmbrarray[1, MbrCount];
-                tcolumn2 = prtmbrarray[2, MbrCount];
-                tcolumn3 = prtmbrarray[3, MbrCount];
-                tcolumn4 = prtmbrarray[4, MbrCount];
-                tcolumn5 = prtmbrarray[5, MbrCount];
                 pointsLine = printFont.GetHeight(ev.Graphics);
                 // The row boxes differ from the header boxes, so columns may not sit exactly under
                 // their headings.

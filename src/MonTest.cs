@@ -112,8 +112,6 @@ namespace SelvoNor
            int t = 0;
            bool l = false;
            ent_sz = montxt.Length;
-           char[] p = new char[20];
-           p = montxt.ToCharArray();
            t = max_sz - 3;
            for (i = 0; i <= montxt.Length - 1; i++)
            {
