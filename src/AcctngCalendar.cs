@@ -14,7 +14,7 @@ namespace SelvoNor
         public static DateTime modaysel;
         public static string caldate;
 
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button clsbtn;
         private System.Windows.Forms.MonthCalendar monthCalendar1;
         private System.Windows.Forms.Label label1;
         private IContainer components = null;
@@ -33,7 +33,7 @@ namespace SelvoNor
             monthCalendar1.CalendarDimensions = new Size(4, 3);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void clsbtn_Click(object sender, EventArgs e)
         {
             caldate = "";
             this.Close();
@@ -63,21 +63,21 @@ namespace SelvoNor
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AcctngCalendar));
-            this.button1 = new System.Windows.Forms.Button();
+            this.clsbtn = new System.Windows.Forms.Button();
             this.monthCalendar1 = new System.Windows.Forms.MonthCalendar();
             this.label1 = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
-            // button1
+            // clsbtn
             // 
-            this.button1.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.button1.Location = new System.Drawing.Point(103, 212);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 26);
-            this.button1.TabIndex = 0;
-            this.button1.Text = "Close";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.clsbtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.clsbtn.Location = new System.Drawing.Point(103, 212);
+            this.clsbtn.Name = "clsbtn";
+            this.clsbtn.Size = new System.Drawing.Size(75, 26);
+            this.clsbtn.TabIndex = 0;
+            this.clsbtn.Text = "Close";
+            this.clsbtn.UseVisualStyleBackColor = true;
+            this.clsbtn.Click += new System.EventHandler(this.clsbtn_Click);
             // 
             // monthCalendar1
             // 
@@ -103,7 +103,7 @@ namespace SelvoNor
             this.ClientSize = new System.Drawing.Size(849, 536);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.monthCalendar1);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.clsbtn);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "AcctngCalendar";
             this.Text = "Accounting Calendar";

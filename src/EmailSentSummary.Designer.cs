@@ -42,7 +42,7 @@ namespace SelvoNor
             this.clsbtn.Text = "CLOSE";
             this.clsbtn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.clsbtn.UseVisualStyleBackColor = true;
-            this.clsbtn.Click += new System.EventHandler(this.button1_Click);
+            this.clsbtn.Click += new System.EventHandler(this.clsbtn_Click);
             // 
             // richTextBox1
             // 

@@ -233,7 +233,7 @@ namespace SelvoNor
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void clsbtn_Click(object sender, EventArgs e)
         {
             this.Close();
 

@@ -339,7 +339,7 @@ namespace SelvoNor
         public static int mbrsonlist = 0;
         public static string rangeline;
 
-        DateTime T1;
+        DateTime joindt;
         DateTime Xstart;
         DateTime Xend;
         public static string rangedays;
@@ -529,12 +529,12 @@ namespace SelvoNor
                     // FormatException and stops the export.
                     if ((datejoined != "N/A") && (datejoined != ""))
                     {
-                        T1 = Convert.ToDateTime(datejoined, System.Globalization.CultureInfo.InvariantCulture);
+                        joindt = Convert.ToDateTime(datejoined, System.Globalization.CultureInfo.InvariantCulture);
                         {
                             // Both ends of the range are inclusive. The join date is cut to
                             // midnight, but Xstart and Xend are compared with any time of day they
                             // carry.
-                            if ((T1.Date.CompareTo(Xstart) >= 0) && (T1.Date.CompareTo(Xend) <= 0))
+                            if ((joindt.Date.CompareTo(Xstart) >= 0) && (joindt.Date.CompareTo(Xend) <= 0))
                             {
                                 lno++;
                                 // This order is the layout DisplayInExcel expects. Address 2 moves

@@ -161,10 +161,10 @@ namespace SelvoNor
             } else
             {
                // Now create an instance of the MemberMaint form:
-               MemberMaint mtnblm = new MemberMaint(progkey, foundmbr);
+               MemberMaint mbrmaint = new MemberMaint(progkey, foundmbr);
                // and display it as a dialog box:
-               mtnblm.ShowDialog();
-               mtnblm.Dispose();
+               mbrmaint.ShowDialog();
+               mbrmaint.Dispose();
                lastnamebox.Focus();
             }
          }// endif open search
@@ -194,7 +194,7 @@ namespace SelvoNor
       }
       //_______________________________________________________________
 
-      private void telnumbox_Leave(object sender, EventArgs e)
+      private void phonebox_Leave(object sender, EventArgs e)
       {
          phonebox.Text = FmtTelNo.formatnum(phonebox.Text);
       }//____________________________________________________________
@@ -242,12 +242,12 @@ namespace SelvoNor
       }//_______________________________________________________________
 
       // Only numbers can be entered into the Telephone Number field
-      private void telnumbox_KeyDown_1(object sender, KeyEventArgs e)
+      private void phonebox_KeyDown(object sender, KeyEventArgs e)
       {
          NumberTest.Test4Number(e);// Only allow Numbers to be entered
       }
       //==================================================================
-      private void telnumbox_KeyPress(object sender, KeyPressEventArgs e)
+      private void phonebox_KeyPress(object sender, KeyPressEventArgs e)
       {
          // This relies on KeyDown having set nonNumberEntered for the same key before KeyPress
          // runs.
@@ -305,8 +305,8 @@ namespace SelvoNor
             foundmbr = MyDB.GetMbrData(MkShortMbrList.mbridnum, "mbridnum", progkey);
             progkey = lclprgkey;
             mbr2find = "";
-            MemberMaint mtnblm = new MemberMaint(progkey, foundmbr);
-            mtnblm.ShowDialog();
+            MemberMaint mbrmaint = new MemberMaint(progkey, foundmbr);
+            mbrmaint.ShowDialog();
          } 
       }//_________________________________________________________________
 
@@ -482,9 +482,9 @@ namespace SelvoNor
          this.phonebox.Size = new System.Drawing.Size(160, 23);
          this.phonebox.TabIndex = 1;
          this.phonebox.Enter += new System.EventHandler(this.phonebox_Enter);
-         this.phonebox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.telnumbox_KeyDown_1);
-         this.phonebox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.telnumbox_KeyPress);
-         this.phonebox.Leave += new System.EventHandler(this.telnumbox_Leave);
+         this.phonebox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.phonebox_KeyDown);
+         this.phonebox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.phonebox_KeyPress);
+         this.phonebox.Leave += new System.EventHandler(this.phonebox_Leave);
          // 
          // label5
          // 

@@ -34,10 +34,10 @@ namespace SelvoNor
             // Only lengths 6 to 9 or exactly 5 produce output; any other length returns an empty
             // string.
             strlen = str2change.Length;   // get the length of zip code string 5 = 5 digits, 10 = 9+ digits
-            char[] phonenum = new char[str2change.Length];
+            char[] zipchars = new char[str2change.Length];
             using (StringReader reader = new StringReader(str2change))
             {
-                reader.Read(phonenum, 0, str2change.Length);
+                reader.Read(zipchars, 0, str2change.Length);
             }
             var stringBuilder = new StringBuilder();
             using (var stringWriter = new StringWriter(stringBuilder))
@@ -47,7 +47,7 @@ namespace SelvoNor
                 if(strlen > 5 && strlen < 10)  // if it's a 9 digit zip code without a dash
                 {
                     // This formats 9 digit zip codes with a dash as in: 22123-4567
-                    foreach (var chara in phonenum)               
+                    foreach (var chara in zipchars)               
                     {
                         if (x == 5) { stringWriter.Write('-'); }   // add dash
                         stringWriter.Write(chara);
@@ -57,7 +57,7 @@ namespace SelvoNor
                 else if (strlen == 5)    // else if it's exactly 5 digits
                 { 
                     // This formats 5 digit zip codes without a dash as in: 22123
-                    foreach (var chara in phonenum)           
+                    foreach (var chara in zipchars)           
                     {
                         stringWriter.Write(chara);                  
                     }
@@ -73,15 +73,15 @@ namespace SelvoNor
         public static string unformatnum(string str2change)
         {
             strlen = str2change.Length;   // get the length of zip code string 5 = 5 digits, 10 = 9+ digits
-            char[] phonenum = new char[str2change.Length];
+            char[] zipchars = new char[str2change.Length];
             using (StringReader reader = new StringReader(str2change))
             {
-                reader.Read(phonenum, 0, str2change.Length);
+                reader.Read(zipchars, 0, str2change.Length);
             }
             var stringBuilder = new StringBuilder();
             using (var stringWriter = new StringWriter(stringBuilder))
             {
-                foreach (var chara in phonenum)               // This removes dashes from 9 digit zip codes with a dash as in: 22123-4567
+                foreach (var chara in zipchars)               // This removes dashes from 9 digit zip codes with a dash as in: 22123-4567
                 {                   
                     if (chara == '-') { }
                     else if (chara != '-') stringWriter.Write(chara);

@@ -80,9 +80,9 @@ namespace SelvoNor
 
         private void startdatebox_DoubleClick(object sender, EventArgs e)
         {
-            MonthCalendar startdt = new MonthCalendar();
+            MonthCalendar cal = new MonthCalendar();
 
-            startdatebox.Text = startdt.SelectionStart.Date.ToShortDateString();
+            startdatebox.Text = cal.SelectionStart.Date.ToShortDateString();
         }
 
         private void startdatebox_Leave(object sender, EventArgs e)
@@ -119,9 +119,9 @@ namespace SelvoNor
 
         private void enddatebox_DoubleClick(object sender, EventArgs e)
         {
-            MonthCalendar enddt = new MonthCalendar();
+            MonthCalendar cal = new MonthCalendar();
 
-            enddatebox.Text = enddt.SelectionStart.Date.ToShortDateString();
+            enddatebox.Text = cal.SelectionStart.Date.ToShortDateString();
         }
 
         private void enddatebox_Leave(object sender, EventArgs e)
@@ -223,8 +223,8 @@ namespace SelvoNor
                 PROGNO.DEPTDUES = false;
                 this.Close();
 
-                DuesXmitRpt mnm = new DuesXmitRpt(startdt,enddt,rangedays);
-                mnm.ShowDialog();
+                DuesXmitRpt dxr = new DuesXmitRpt(startdt,enddt,rangedays);
+                dxr.ShowDialog();
             }
         }
 

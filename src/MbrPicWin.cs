@@ -50,7 +50,7 @@ namespace SelvoNor
 		#region Button Events
 		
 		// Button Event
-		private void button1_Click(object sender, System.EventArgs e)
+		private void clsbtn_Click(object sender, System.EventArgs e)
 		{
 			// Releases the file lock before closing. Escape runs this handler too, because this
 			// button is the form's CancelButton.
@@ -124,7 +124,7 @@ namespace SelvoNor
 			this.clsbtn.TabIndex = 2;
 			this.clsbtn.Text = "CLOSE";
 			this.clsbtn.UseVisualStyleBackColor = true;
-			this.clsbtn.Click += new System.EventHandler(this.button1_Click);
+			this.clsbtn.Click += new System.EventHandler(this.clsbtn_Click);
 			// 
 			// MbrPicWin
 			// 

@@ -210,13 +210,13 @@ namespace SelvoNor
             // would overwrite it.
             foundmbr = MyDB.GetMbrData(findid, "mbridnum", "LISTFIND");
 
-            string mdel;
+            string mode;
             // NEWMEMNUM lists open the member in NEWMEMNUM mode. All other lists open in EDIT
             // mode.
             if (oldkey == "NEWMEMNUM")
-                mdel = "NEWMEMNUM";
-            else mdel = "EDIT";
-            MemberMaint MF = new MemberMaint(mdel, foundmbr);
+                mode = "NEWMEMNUM";
+            else mode = "EDIT";
+            MemberMaint MF = new MemberMaint(mode, foundmbr);
             MF.ShowDialog();
             // These counters are zeroed after the dialog closes. The grid rows, prtmbrarray and
             // mbrsonlist, the count PRINT prints, keep their contents.
@@ -270,13 +270,13 @@ namespace SelvoNor
         }
         void pd_PrintPage(object sender, PrintPageEventArgs ev)
         {
-            float fontheight = 0;
+            float linesPerPage = 0;
             float vpos = 0;
             float lineheight = 0;
             int lncnt = 0;
             float hpos = ev.MarginBounds.Left;
             float vpos2 = ev.MarginBounds.Top;
-            string strratg;
+            string titleline;
             StringFormat strformat = new StringFormat();
             strformat.Alignment = StringAlignment.Center;
             strformat.LineAlignment = StringAlignment.Center;
@@ -289,10 +289,10 @@ namespace SelvoNor
             strformatR.Alignment = StringAlignment.Far;
             strformatR.LineAlignment = StringAlignment.Far;
 
-            // fontheight is the number of text lines that fit between the top and bottom margins.
+            // linesPerPage is the number of text lines that fit between the top and bottom margins.
             // For example, a 900-unit margin height and an 18.4-unit line height give about 48.9
             // lines.
-            fontheight = ev.MarginBounds.Height / printFont.GetHeight(ev.Graphics);
+            linesPerPage = ev.MarginBounds.Height / printFont.GetHeight(ev.Graphics);
 
             // Lines are positioned by line count times font height from the top margin, not by a
             // running y value.
@@ -300,13 +300,13 @@ namespace SelvoNor
             {
                 //PRINT TITLE LINES 0 - 2 THREE IN ALL
                 vpos = vpos2 + (lncnt * printFont.GetHeight(ev.Graphics));
-                strratg = title[cnt]; //ASSIGN THE CORRECT INDEXED TITLE TO A FIELD TO PRINT
+                titleline = title[cnt]; //ASSIGN THE CORRECT INDEXED TITLE TO A FIELD TO PRINT
                 using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
                 lineheight = printFont.GetHeight(ev.Graphics);
                 // The title box spans x 50 to 800 and is centered within it, independent of the
                 // page margins.
                 RectangleF rect = new RectangleF(50, vpos, 750, lineheight);
-                ev.Graphics.DrawString(strratg, printFont, Brushes.Black, rect, strformat);
+                ev.Graphics.DrawString(titleline, printFont, Brushes.Black, rect, strformat);
                 lncnt++;
             }
             using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Regular);
@@ -354,7 +354,7 @@ namespace SelvoNor
             using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Regular);
             // MbrCount is a field, so each PrintPage call resumes where the previous page stopped.
             // The loop ends at the bottom margin or when every listed member is printed.
-            while (lncnt < fontheight && MbrCount < mbrsonlist)
+            while (lncnt < linesPerPage && MbrCount < mbrsonlist)
             {
                 vpos = vpos2 + (lncnt * printFont.GetHeight(ev.Graphics));
 

@@ -52,7 +52,7 @@ namespace SelvoNor
         private DataGridViewTextBoxColumn Column6;
         private DataGridViewTextBoxColumn Column9;
         private DataGridViewTextBoxColumn Column10;
-        private Button button1;
+        private Button copybtn;
         private Button SelectAllBtn;
         private Button sendbtn;
 
@@ -392,9 +392,9 @@ namespace SelvoNor
             StringFormat strFormat = new StringFormat();
             strFormat.Alignment = StringAlignment.Center;
             strFormat.LineAlignment = StringAlignment.Center;
-            StringFormat strrightFormat = new StringFormat();
-            strrightFormat.Alignment = StringAlignment.Near;
-            strrightFormat.LineAlignment = StringAlignment.Near;
+            StringFormat strleftFormat = new StringFormat();
+            strleftFormat.Alignment = StringAlignment.Near;
+            strleftFormat.LineAlignment = StringAlignment.Near;
             StringFormat strFormatR = new StringFormat();
             strFormatR.Alignment = StringAlignment.Far;
             strFormatR.LineAlignment = StringAlignment.Far;
@@ -485,13 +485,13 @@ namespace SelvoNor
                 using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
 
                 ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont, Brushes.Black, Frame0, strFormatR);
-                ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, Frame1, strrightFormat);
+                ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, Frame1, strleftFormat);
                 ev.Graphics.DrawString(prtmbrarray[2, MbrCount], printFont, Brushes.Black, Frame3, strFormatR);
                 ev.Graphics.DrawString(prtmbrarray[3, MbrCount], printFont, Brushes.Black, Frame4, strFormatR);
                 ev.Graphics.DrawString(prtmbrarray[4, MbrCount], printFont, Brushes.Black, Frame5, strFormatR);
                 ev.Graphics.DrawString(prtmbrarray[5, MbrCount], printFont, Brushes.Black, Frame6, strFormatR);
-                ev.Graphics.DrawString(prtmbrarray[6, MbrCount], printFont, Brushes.Black, Frame7, strrightFormat);
-                ev.Graphics.DrawString(prtmbrarray[9, MbrCount], printFont, Brushes.Black, Frame8, strrightFormat);
+                ev.Graphics.DrawString(prtmbrarray[6, MbrCount], printFont, Brushes.Black, Frame7, strleftFormat);
+                ev.Graphics.DrawString(prtmbrarray[9, MbrCount], printFont, Brushes.Black, Frame8, strleftFormat);
               
                 count++;
                 MbrCount++;
@@ -508,7 +508,7 @@ namespace SelvoNor
                 ev.HasMorePages = false;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void copybtn_Click(object sender, EventArgs e)
         {
             // Copying needs at least one selected cell. ClipboardCopyMode leaves header text out.
             if (memberGridView.SelectedCells.Count > 0) 
@@ -556,7 +556,7 @@ namespace SelvoNor
             this.prtbtn = new System.Windows.Forms.Button();
             this.clsbtn = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.copybtn = new System.Windows.Forms.Button();
             this.SelectAllBtn = new System.Windows.Forms.Button();
             this.sendbtn = new System.Windows.Forms.Button();
             this.Column7 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -652,18 +652,18 @@ namespace SelvoNor
             this.label2.TabIndex = 16;
             this.label2.Text = "label2";
             // 
-            // button1
+            // copybtn
             // 
-            this.button1.Image = global::SelvoNor.Properties.Resources.CopyHS;
-            this.button1.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.button1.Location = new System.Drawing.Point(146, 510);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(97, 23);
-            this.button1.TabIndex = 17;
-            this.button1.Text = "COPY DATA";
-            this.button1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.copybtn.Image = global::SelvoNor.Properties.Resources.CopyHS;
+            this.copybtn.ImageAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.copybtn.Location = new System.Drawing.Point(146, 510);
+            this.copybtn.Name = "copybtn";
+            this.copybtn.Size = new System.Drawing.Size(97, 23);
+            this.copybtn.TabIndex = 17;
+            this.copybtn.Text = "COPY DATA";
+            this.copybtn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.copybtn.UseVisualStyleBackColor = true;
+            this.copybtn.Click += new System.EventHandler(this.copybtn_Click);
             // 
             // SelectAllBtn
             // 
@@ -768,7 +768,7 @@ namespace SelvoNor
             this.ClientSize = new System.Drawing.Size(835, 554);
             this.Controls.Add(this.SelectAllBtn);
             this.Controls.Add(this.sendbtn);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.copybtn);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.memberGridView);
             this.Controls.Add(this.prtbtn);

@@ -55,9 +55,9 @@ namespace SelvoNor
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.mailMergeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.printCompleteListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveShortListToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.copyDataToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.makeLabelsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.label1 = new System.Windows.Forms.Label();
             this.clsbtn = new System.Windows.Forms.Button();
             this.MkListBtn = new System.Windows.Forms.Button();
@@ -260,9 +260,9 @@ namespace SelvoNor
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mailMergeToolStripMenuItem,
             this.printCompleteListToolStripMenuItem,
-            this.toolStripMenuItem1,
-            this.toolStripMenuItem2,
-            this.toolStripMenuItem3});
+            this.saveShortListToolStripMenuItem,
+            this.copyDataToolStripMenuItem,
+            this.makeLabelsToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Padding = new System.Windows.Forms.Padding(12, 6, 12, 6);
@@ -297,44 +297,44 @@ namespace SelvoNor
             this.printCompleteListToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.printCompleteListToolStripMenuItem.Click += new System.EventHandler(this.printCompleteListToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // saveShortListToolStripMenuItem
             // 
-            this.toolStripMenuItem1.BackColor = System.Drawing.Color.AliceBlue;
-            this.toolStripMenuItem1.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.toolStripMenuItem1.Image = global::SelvoNor.Properties.Resources.saveHS;
-            this.toolStripMenuItem1.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.toolStripMenuItem1.Margin = new System.Windows.Forms.Padding(0, 0, 12, 0);
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(128, 21);
-            this.toolStripMenuItem1.Text = "Save Short List";
-            this.toolStripMenuItem1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.saveShortListToolStripMenuItem.BackColor = System.Drawing.Color.AliceBlue;
+            this.saveShortListToolStripMenuItem.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.saveShortListToolStripMenuItem.Image = global::SelvoNor.Properties.Resources.saveHS;
+            this.saveShortListToolStripMenuItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.saveShortListToolStripMenuItem.Margin = new System.Windows.Forms.Padding(0, 0, 12, 0);
+            this.saveShortListToolStripMenuItem.Name = "saveShortListToolStripMenuItem";
+            this.saveShortListToolStripMenuItem.Size = new System.Drawing.Size(128, 21);
+            this.saveShortListToolStripMenuItem.Text = "Save Short List";
+            this.saveShortListToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.saveShortListToolStripMenuItem.Click += new System.EventHandler(this.saveShortListToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem2
+            // copyDataToolStripMenuItem
             // 
-            this.toolStripMenuItem2.BackColor = System.Drawing.Color.AliceBlue;
-            this.toolStripMenuItem2.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.toolStripMenuItem2.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItem2.Image")));
-            this.toolStripMenuItem2.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.toolStripMenuItem2.Margin = new System.Windows.Forms.Padding(0, 0, 12, 0);
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(102, 21);
-            this.toolStripMenuItem2.Text = "Copy Data";
-            this.toolStripMenuItem2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.copyDataToolStripMenuItem.BackColor = System.Drawing.Color.AliceBlue;
+            this.copyDataToolStripMenuItem.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.copyDataToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("copyDataToolStripMenuItem.Image")));
+            this.copyDataToolStripMenuItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.copyDataToolStripMenuItem.Margin = new System.Windows.Forms.Padding(0, 0, 12, 0);
+            this.copyDataToolStripMenuItem.Name = "copyDataToolStripMenuItem";
+            this.copyDataToolStripMenuItem.Size = new System.Drawing.Size(102, 21);
+            this.copyDataToolStripMenuItem.Text = "Copy Data";
+            this.copyDataToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.copyDataToolStripMenuItem.Click += new System.EventHandler(this.copyDataToolStripMenuItem_Click);
             // 
-            // toolStripMenuItem3
+            // makeLabelsToolStripMenuItem
             // 
-            this.toolStripMenuItem3.BackColor = System.Drawing.Color.AliceBlue;
-            this.toolStripMenuItem3.Font = new System.Drawing.Font("Tahoma", 10F);
-            this.toolStripMenuItem3.Image = ((System.Drawing.Image)(resources.GetObject("toolStripMenuItem3.Image")));
-            this.toolStripMenuItem3.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.toolStripMenuItem3.Margin = new System.Windows.Forms.Padding(0, 0, 12, 0);
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(108, 21);
-            this.toolStripMenuItem3.Text = "Make Labels";
-            this.toolStripMenuItem3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem3_Click);
+            this.makeLabelsToolStripMenuItem.BackColor = System.Drawing.Color.AliceBlue;
+            this.makeLabelsToolStripMenuItem.Font = new System.Drawing.Font("Tahoma", 10F);
+            this.makeLabelsToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("makeLabelsToolStripMenuItem.Image")));
+            this.makeLabelsToolStripMenuItem.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.makeLabelsToolStripMenuItem.Margin = new System.Windows.Forms.Padding(0, 0, 12, 0);
+            this.makeLabelsToolStripMenuItem.Name = "makeLabelsToolStripMenuItem";
+            this.makeLabelsToolStripMenuItem.Size = new System.Drawing.Size(108, 21);
+            this.makeLabelsToolStripMenuItem.Text = "Make Labels";
+            this.makeLabelsToolStripMenuItem.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.makeLabelsToolStripMenuItem.Click += new System.EventHandler(this.makeLabelsToolStripMenuItem_Click);
             // 
             // label1
             // 
@@ -419,9 +419,9 @@ namespace SelvoNor
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem mailMergeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem printCompleteListToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem3;
+        private System.Windows.Forms.ToolStripMenuItem saveShortListToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem copyDataToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem makeLabelsToolStripMenuItem;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column22;
         private System.Windows.Forms.DataGridViewTextBoxColumn Column1;

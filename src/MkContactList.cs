@@ -616,15 +616,15 @@ namespace SelvoNor
             float topMargin = ev.MarginBounds.Top;
             string line = null;
 
-            StringFormat centerlin = new StringFormat();
-            centerlin.Alignment = StringAlignment.Center;
-            centerlin.LineAlignment = StringAlignment.Center;
-            StringFormat lftln_rht = new StringFormat();
-            lftln_rht.Alignment = StringAlignment.Near;
-            lftln_rht.LineAlignment = StringAlignment.Near;
-            StringFormat rhtln_lft = new StringFormat();
-            rhtln_lft.Alignment = StringAlignment.Far;
-            rhtln_lft.LineAlignment = StringAlignment.Far;
+            StringFormat centerformat = new StringFormat();
+            centerformat.Alignment = StringAlignment.Center;
+            centerformat.LineAlignment = StringAlignment.Center;
+            StringFormat leftformat = new StringFormat();
+            leftformat.Alignment = StringAlignment.Near;
+            leftformat.LineAlignment = StringAlignment.Near;
+            StringFormat rightformat = new StringFormat();
+            rightformat.Alignment = StringAlignment.Far;
+            rightformat.LineAlignment = StringAlignment.Far;
 
             // Calculate the number of lines per page.
             linesPerPage = ev.MarginBounds.Height / printFont.GetHeight(ev.Graphics);
@@ -638,7 +638,7 @@ namespace SelvoNor
                 using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
                 fontheight = printFont.GetHeight(ev.Graphics);
                 RectangleF rect = new RectangleF(50, yPos, 750, fontheight);
-                ev.Graphics.DrawString(line, printFont, Brushes.Black, rect, centerlin);
+                ev.Graphics.DrawString(line, printFont, Brushes.Black, rect, centerformat);
                 count++;
             }
 
@@ -647,7 +647,7 @@ namespace SelvoNor
             yPos = topMargin + (count * printFont.GetHeight(ev.Graphics));
             fontheight = printFont.GetHeight(ev.Graphics);
             RectangleF rect2 = new RectangleF(770, yPos, 150, fontheight);
-            ev.Graphics.DrawString(pagenumstr, printFont, Brushes.Black, rect2, rhtln_lft);
+            ev.Graphics.DrawString(pagenumstr, printFont, Brushes.Black, rect2, rightformat);
             count++;
 
             // set up column headers
@@ -671,15 +671,15 @@ namespace SelvoNor
 
                 using (printFont) printFont = new Font(printFont.Name, 11, FontStyle.Regular);
 
-                ev.Graphics.DrawString(colheader[0, index], printFont, Brushes.Black, crect1, centerlin);
-                ev.Graphics.DrawString(colheader[1, index], printFont, Brushes.Black, crect2, centerlin);
-                ev.Graphics.DrawString(colheader[2, index], printFont, Brushes.Black, crect3, centerlin);
-                ev.Graphics.DrawString(colheader[3, index], printFont, Brushes.Black, crect4, centerlin);
-                ev.Graphics.DrawString(colheader[4, index], printFont, Brushes.Black, crect5, centerlin);
-                ev.Graphics.DrawString(colheader[5, index], printFont, Brushes.Black, crect6, centerlin);
-                ev.Graphics.DrawString(colheader[6, index], printFont, Brushes.Black, crect7, centerlin);
-                ev.Graphics.DrawString(colheader[7, index], printFont, Brushes.Black, crect8, centerlin);
-                ev.Graphics.DrawString(colheader[8, index], printFont, Brushes.Black, crect9, centerlin);
+                ev.Graphics.DrawString(colheader[0, index], printFont, Brushes.Black, crect1, centerformat);
+                ev.Graphics.DrawString(colheader[1, index], printFont, Brushes.Black, crect2, centerformat);
+                ev.Graphics.DrawString(colheader[2, index], printFont, Brushes.Black, crect3, centerformat);
+                ev.Graphics.DrawString(colheader[3, index], printFont, Brushes.Black, crect4, centerformat);
+                ev.Graphics.DrawString(colheader[4, index], printFont, Brushes.Black, crect5, centerformat);
+                ev.Graphics.DrawString(colheader[5, index], printFont, Brushes.Black, crect6, centerformat);
+                ev.Graphics.DrawString(colheader[6, index], printFont, Brushes.Black, crect7, centerformat);
+                ev.Graphics.DrawString(colheader[7, index], printFont, Brushes.Black, crect8, centerformat);
+                ev.Graphics.DrawString(colheader[8, index], printFont, Brushes.Black, crect9, centerformat);
                 count++;
             }
 
@@ -710,15 +710,15 @@ namespace SelvoNor
                 using (printFont) printFont = new Font(printFont.Name, 11, FontStyle.Regular);
                 // Address 1 and address 2 share one column, separated by three spaces.
                 string linetext = prtmbrarray[3,MbrCount] + "   " + prtmbrarray[4,MbrCount];
-                ev.Graphics.DrawString(prtmbrarray[0,MbrCount], printFont, Brushes.Black, crect1, rhtln_lft);
-                ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, crect2, lftln_rht);
-                ev.Graphics.DrawString(prtmbrarray[2, MbrCount], printFont, Brushes.Black, crect3, lftln_rht);
-                ev.Graphics.DrawString(linetext, printFont, Brushes.Black, crect4, lftln_rht);
-                ev.Graphics.DrawString(prtmbrarray[5, MbrCount], printFont, Brushes.Black, crect5, lftln_rht);
-                ev.Graphics.DrawString(prtmbrarray[6, MbrCount], printFont, Brushes.Black, crect6, lftln_rht);
-                ev.Graphics.DrawString(prtmbrarray[7, MbrCount], printFont, Brushes.Black, crect7, lftln_rht);
-                ev.Graphics.DrawString(prtmbrarray[8, MbrCount], printFont, Brushes.Black, crect8, lftln_rht);
-                ev.Graphics.DrawString(prtmbrarray[9, MbrCount], printFont, Brushes.Black, crect9, lftln_rht);
+                ev.Graphics.DrawString(prtmbrarray[0,MbrCount], printFont, Brushes.Black, crect1, rightformat);
+                ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, crect2, leftformat);
+                ev.Graphics.DrawString(prtmbrarray[2, MbrCount], printFont, Brushes.Black, crect3, leftformat);
+                ev.Graphics.DrawString(linetext, printFont, Brushes.Black, crect4, leftformat);
+                ev.Graphics.DrawString(prtmbrarray[5, MbrCount], printFont, Brushes.Black, crect5, leftformat);
+                ev.Graphics.DrawString(prtmbrarray[6, MbrCount], printFont, Brushes.Black, crect6, leftformat);
+                ev.Graphics.DrawString(prtmbrarray[7, MbrCount], printFont, Brushes.Black, crect7, leftformat);
+                ev.Graphics.DrawString(prtmbrarray[8, MbrCount], printFont, Brushes.Black, crect8, leftformat);
+                ev.Graphics.DrawString(prtmbrarray[9, MbrCount], printFont, Brushes.Black, crect9, leftformat);
 
                 count++;
                 MbrCount++;
@@ -814,17 +814,17 @@ namespace SelvoNor
             prtbtn.PerformClick();
         }
 
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void saveShortListToolStripMenuItem_Click(object sender, EventArgs e)
         {
             savebtn.PerformClick();
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void copyDataToolStripMenuItem_Click(object sender, EventArgs e)
         {
             copybtn.PerformClick();
         }
 
-        private void toolStripMenuItem3_Click(object sender, EventArgs e)
+        private void makeLabelsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MkListBtn.PerformClick();
         }

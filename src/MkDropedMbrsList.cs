@@ -292,8 +292,8 @@ namespace SelvoNor {
         text = title[j];
         // The titles are drawn bold and centred across a 750-wide band starting at x = 50.
         using (printFont) printFont = new Font("Times New Roman", 12, FontStyle.Bold);
-        float Ht = printFont.GetHeight(ev.Graphics);
-        RectangleF RecF = new RectangleF(50, yPos, 750, Ht);
+        float titleheight = printFont.GetHeight(ev.Graphics);
+        RectangleF RecF = new RectangleF(50, yPos, 750, titleheight);
         ev.Graphics.DrawString(text, printFont, Brushes.Black, RecF, center);
         hctr++;
 
@@ -305,8 +305,8 @@ namespace SelvoNor {
       pagenumstr = "Page Number -" + pageno.ToString() + "-";
 
       yPos = topMargin + (hctr * printFont.GetHeight(ev.Graphics));   
-      float Heit = printFont.GetHeight(ev.Graphics);
-      RectangleF Rect = new RectangleF(550, yPos, 150, Heit);
+      float lineheight = printFont.GetHeight(ev.Graphics);
+      RectangleF Rect = new RectangleF(550, yPos, 150, lineheight);
       ev.Graphics.DrawString(pagenumstr, printFont, Brushes.Black, Rect, right);
       hctr++;
 
@@ -315,22 +315,22 @@ namespace SelvoNor {
       for (j = 0; j < 2; j++) {
         yPos = topMargin + (hctr * printFont.GetHeight(ev.Graphics));
 
-        Heit = printFont.GetHeight(ev.Graphics);
-        RectangleF R1ec = new RectangleF(50, yPos, 60, Heit);
-        RectangleF R2ec = new RectangleF(110, yPos, 100, Heit);
-        RectangleF R3ec = new RectangleF(230, yPos, 110, Heit);
-        RectangleF R4ec = new RectangleF(350, yPos, 110, Heit);
-        RectangleF R5ec = new RectangleF(460, yPos, 100, Heit);
-        RectangleF R6ec = new RectangleF(580, yPos, 120, Heit);
+        lineheight = printFont.GetHeight(ev.Graphics);
+        RectangleF H1 = new RectangleF(50, yPos, 60, lineheight);
+        RectangleF H2 = new RectangleF(110, yPos, 100, lineheight);
+        RectangleF H3 = new RectangleF(230, yPos, 110, lineheight);
+        RectangleF H4 = new RectangleF(350, yPos, 110, lineheight);
+        RectangleF H5 = new RectangleF(460, yPos, 100, lineheight);
+        RectangleF H6 = new RectangleF(580, yPos, 120, lineheight);
         // Column header rectangles line up with the detail rectangles below so headings sit over
         // their data. Numbers are right-aligned and names left-aligned.
         using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
-        ev.Graphics.DrawString(colheader[0, j], printFont, Brushes.Black, R1ec, center);
-        ev.Graphics.DrawString(colheader[1, j], printFont, Brushes.Black, R2ec, center);
-        ev.Graphics.DrawString(colheader[2, j], printFont, Brushes.Black, R3ec, center);
-        ev.Graphics.DrawString(colheader[3, j], printFont, Brushes.Black, R4ec, center);
-        ev.Graphics.DrawString(colheader[4, j], printFont, Brushes.Black, R5ec, center);
-        ev.Graphics.DrawString(colheader[5, j], printFont, Brushes.Black, R6ec, center);
+        ev.Graphics.DrawString(colheader[0, j], printFont, Brushes.Black, H1, center);
+        ev.Graphics.DrawString(colheader[1, j], printFont, Brushes.Black, H2, center);
+        ev.Graphics.DrawString(colheader[2, j], printFont, Brushes.Black, H3, center);
+        ev.Graphics.DrawString(colheader[3, j], printFont, Brushes.Black, H4, center);
+        ev.Graphics.DrawString(colheader[4, j], printFont, Brushes.Black, H5, center);
+        ev.Graphics.DrawString(colheader[5, j], printFont, Brushes.Black, H6, center);
         hctr++;
       } // for j
 
@@ -342,13 +342,13 @@ namespace SelvoNor {
       // resumes at the first member not yet printed.
       while (hctr < linesPerPage && MbrCount < mbrsonlist) {
         yPos = topMargin + (hctr * printFont.GetHeight(ev.Graphics));
-        Heit = printFont.GetHeight(ev.Graphics);
-        RectangleF R1 = new RectangleF(50, yPos, 45, Heit);
-        RectangleF R2 = new RectangleF(110, yPos, 100, Heit);
-        RectangleF R3 = new RectangleF(230, yPos, 110, Heit);
-        RectangleF R4 = new RectangleF(350, yPos, 110, Heit);
-        RectangleF R5 = new RectangleF(460, yPos, 100, Heit);
-        RectangleF R6 = new RectangleF(570, yPos, 120, Heit);
+        lineheight = printFont.GetHeight(ev.Graphics);
+        RectangleF R1 = new RectangleF(50, yPos, 45, lineheight);
+        RectangleF R2 = new RectangleF(110, yPos, 100, lineheight);
+        RectangleF R3 = new RectangleF(230, yPos, 110, lineheight);
+        RectangleF R4 = new RectangleF(350, yPos, 110, lineheight);
+        RectangleF R5 = new RectangleF(460, yPos, 100, lineheight);
+        RectangleF R6 = new RectangleF(570, yPos, 120, lineheight);
         using (printFont) printFont = new Font(printFont.Name, 12, FontStyle.Regular);
         ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont, Brushes.Black, R1, right);
         ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont, Brushes.Black, R2, right);

@@ -265,17 +265,17 @@ namespace SelvoNor
             float leftMargin = ev.MarginBounds.Left;
             float topMargin = ev.MarginBounds.Top;
             string line1 = null;
-            StringFormat stringFormat1 = new StringFormat();
-            stringFormat1.Alignment = StringAlignment.Center;
-            stringFormat1.LineAlignment = StringAlignment.Center;
+            StringFormat centerformat = new StringFormat();
+            centerformat.Alignment = StringAlignment.Center;
+            centerformat.LineAlignment = StringAlignment.Center;
 
-            StringFormat stringFormat2 = new StringFormat();
-            stringFormat2.Alignment = StringAlignment.Near;
-            stringFormat2.LineAlignment = StringAlignment.Near;
+            StringFormat leftformat = new StringFormat();
+            leftformat.Alignment = StringAlignment.Near;
+            leftformat.LineAlignment = StringAlignment.Near;
 
-            StringFormat stringFormat3 = new StringFormat();
-            stringFormat3.Alignment = StringAlignment.Far;
-            stringFormat3.LineAlignment = StringAlignment.Far;
+            StringFormat rightformat = new StringFormat();
+            rightformat.Alignment = StringAlignment.Far;
+            rightformat.LineAlignment = StringAlignment.Far;
 
             // Calculate the number of lines per page.
             linesPerPage = ev.MarginBounds.Height /
@@ -293,7 +293,7 @@ namespace SelvoNor
                 // Text x positions and widths are fixed values and do not use leftMargin.
                 RectangleF rect1 = new RectangleF(50, yPos, 750, lineHeight1);
                 ev.Graphics.DrawString(line1, printFont,
-                   Brushes.Black, rect1, stringFormat1);
+                   Brushes.Black, rect1, centerformat);
                 count++;
             }
 
@@ -309,7 +309,7 @@ namespace SelvoNor
 
             RectangleF rect = new RectangleF(550, yPos, 150, lineHeight);
             ev.Graphics.DrawString(pagenumstr, printFont,
-              Brushes.Black, rect, stringFormat3);
+              Brushes.Black, rect, rightformat);
             count = count + 1;
 
             count = count + 1;
@@ -328,17 +328,17 @@ namespace SelvoNor
 
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 ev.Graphics.DrawString(colheader[0, i], printFont,
-                  Brushes.Black, rect1, stringFormat1);
+                  Brushes.Black, rect1, centerformat);
                 ev.Graphics.DrawString(colheader[1, i], printFont,
-                    Brushes.Black, rect2, stringFormat1);
+                    Brushes.Black, rect2, centerformat);
                 ev.Graphics.DrawString(colheader[2, i], printFont,
-                    Brushes.Black, rect3, stringFormat1);
+                    Brushes.Black, rect3, centerformat);
                 ev.Graphics.DrawString(colheader[3, i], printFont,
-                    Brushes.Black, rect4, stringFormat1);
+                    Brushes.Black, rect4, centerformat);
                 ev.Graphics.DrawString(colheader[4, i], printFont,
-                   Brushes.Black, rect5, stringFormat1);
+                   Brushes.Black, rect5, centerformat);
                 ev.Graphics.DrawString(colheader[5, i], printFont,
-                   Brushes.Black, rect6, stringFormat1);
+                   Brushes.Black, rect6, centerformat);
                 count++;
             }
             printFont = new Font(printFont.Name, 12, FontStyle.Regular);
@@ -364,17 +364,17 @@ namespace SelvoNor
 
                 printFont = new Font(printFont.Name, 12, FontStyle.Regular);
                 ev.Graphics.DrawString(prtmbrarray[0, MbrCount], printFont,
-                  Brushes.Black, rect1, stringFormat3);
+                  Brushes.Black, rect1, rightformat);
                 ev.Graphics.DrawString(prtmbrarray[1, MbrCount], printFont,
-                    Brushes.Black, rect2, stringFormat2);
+                    Brushes.Black, rect2, leftformat);
                 ev.Graphics.DrawString(prtmbrarray[2, MbrCount], printFont,
-                    Brushes.Black, rect3, stringFormat2);
+                    Brushes.Black, rect3, leftformat);
                 ev.Graphics.DrawString(prtmbrarray[3, MbrCount], printFont,
-                    Brushes.Black, rect4, stringFormat2);
+                    Brushes.Black, rect4, leftformat);
                 ev.Graphics.DrawString(prtmbrarray[4, MbrCount], printFont,
-                   Brushes.Black, rect5, stringFormat3);
+                   Brushes.Black, rect5, rightformat);
                 ev.Graphics.DrawString(prtmbrarray[5, MbrCount], printFont,
-                   Brushes.Black, rect6, stringFormat3);
+                   Brushes.Black, rect6, rightformat);
                 count++;
                 MbrCount++;
             }

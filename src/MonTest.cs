@@ -110,26 +110,26 @@ namespace SelvoNor
        {
            int i = 0;
            int t = 0;
-           bool l = false;
+           bool pointfound = false;
            ent_sz = montxt.Length;
            t = max_sz - 3;
            for (i = 0; i <= montxt.Length - 1; i++)
            {
                if (montxt.IndexOf(".") == i)
                {
-                   l = true;
+                   pointfound = true;
                    // max_sz now means the length with two decimals, e.g. "12.5" has its point at
                    // 2, giving 5; ent_sz 4 is max_sz - 1, so one "0" makes "12.50".
                    max_sz = i + 3;
                    break;
                }
-               if (l == true)
+               if (pointfound == true)
                    break;
            }
            // A lone "0", "." or "-" becomes "0.00".
            if (montxt != "0" && montxt != "." && montxt != "-")
                    {
-                       if (l == false)
+                       if (pointfound == false)
                        {
                            if (montxt.Equals(""))
                                montxt += "0.00";
@@ -139,14 +139,14 @@ namespace SelvoNor
                                 // so ".00" is appended only while three characters of room remain;
                                 // with max_sz 10, "1234567" gets ".00" and "12345678" is left as
                                 // typed.
-                                if (!(ent_sz != t && (ent_sz >= t || l == true)))
+                                if (!(ent_sz != t && (ent_sz >= t || pointfound == true)))
                                    montxt += ".00";
                            }
-                           l = true;
+                           pointfound = true;
                        }
                        else
                        {
-                           if (l == true)
+                           if (pointfound == true)
                            {
                                // A sign or point with no digit in front becomes "0.00".
                                if (montxt.Equals(".0") || montxt.Equals(".00") || montxt.Equals("-.0") || montxt.Equals("-.00") || montxt.Equals("-."))
@@ -166,7 +166,7 @@ namespace SelvoNor
                    }
                    else
                    {
-                       l = false;
+                       pointfound = false;
                        montxt = "0.00";
                    }
            return montxt;

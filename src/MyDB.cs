@@ -28,8 +28,8 @@ namespace SelvoNor
         // Method to count memberships by category using database query 
         public static int CountMembers(string KeyWord)
         {
-            int a = 0;
-            object Cnt ;
+            int count = 0;
+            object scalar;
 
             // Every query except ALL, OTHER and INACT counts only members with inactive = FALSE.
             // INACT counts only inactive members.
@@ -81,12 +81,12 @@ namespace SelvoNor
                 cmd = new NpgsqlCommand("SELECT  COUNT(mbridnum)  FROM membertbl WHERE inactive = TRUE ", MainMenu.conn);
             
             // COUNT returns a bigint, and Convert.ToInt32 narrows it to an int.
-            Cnt = cmd.ExecuteScalar();
-            if (Cnt != null)
-                a = Convert.ToInt32(Cnt);
+            scalar = cmd.ExecuteScalar();
+            if (scalar != null)
+                count = Convert.ToInt32(scalar);
             // Returns 0 only when the scalar is null. Otherwise the count is returned as it
             // stands.
-            return a;
+            return count;
         }
 
         public static string[] GetMbrData (string mbr2find, string field2srch, string progkey)

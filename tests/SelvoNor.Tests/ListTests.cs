@@ -80,7 +80,7 @@ namespace SelvoNor.Tests
             MkBdayList bl = new MkBdayList("March");
             bl.Show();
             Ui.ClickButton(bl, "SelectAllBtn");
-            Ui.Run(() => Ui.ClickButton(bl, "button1"), Ui.Click("OK"));
+            Ui.Run(() => Ui.ClickButton(bl, "copybtn"), Ui.Click("OK"));
             Assert.Contains("Ann Able", Ui.Seen[0]);
         }
 
