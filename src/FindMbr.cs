@@ -315,7 +315,7 @@ namespace SelvoNor
       private void SetAutoComp()
       {
          AutoCompleteStringCollection colstr = new AutoCompleteStringCollection();
-         foreach (string lname in lstnamearray) colstr.Add(lname);
+         foreach (string lname in lstnamearray) colstr.Add(String.Format("{0}", lname));
          lastnamebox.AutoCompleteCustomSource = colstr;
       }
 

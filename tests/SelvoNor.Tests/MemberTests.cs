@@ -131,6 +131,21 @@ namespace SelvoNor.Tests
         }
 
         [Fact]
+        public void LastNameBoxCompletesFromMemberNames()
+        {
+            Member(12, "Vance", "Val");
+            FindMbr fm = new FindMbr("EDIT");
+            fm.Show();
+            TextBox box = Ui.Find<TextBox>(fm, "lastnamebox");
+            Ui.Raise(box, "OnEnter", EventArgs.Empty);
+            string[] names = box.AutoCompleteCustomSource.Cast<string>().ToArray();
+            Assert.Contains("Vance", names);
+            // Mono's completion list throws on a null entry as soon as the user types a letter.
+            Assert.DoesNotContain(null, names);
+            fm.Close();
+        }
+
+        [Fact]
         public void DropMakesMemberInactiveAfterYes()
         {
             Member(12, "Drake", "Dan");
